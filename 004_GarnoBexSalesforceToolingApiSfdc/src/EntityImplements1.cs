@@ -1,0 +1,14 @@
+namespace GarnoBex.Salesforce.ToolingApi.SfdcToolingReference {
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="EntityImplements", Namespace="urn:sobject.tooling.soap.sforce.com")]
+    public partial class EntityImplements1 : sObject {
+    }
+}
