@@ -3,6 +3,7 @@ namespace GarnoBex.Core.Helpers
     using GarnoBex.Core.ObjectComparer;
     using GarnoBex.Core.Models;
     using GarnoBex.Salesforce.Api;
+    using SfdcPartnerReference = GarnoBex.Salesforce.Api.SfdcPartnerReference;
     using Humanizer;
     using System;
     using System.Collections.Generic;
