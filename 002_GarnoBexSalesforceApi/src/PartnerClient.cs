@@ -50,14 +50,13 @@ namespace GarnoBex.Salesforce.Api
 
             EndpointConfigurationName = useSandbox ? "SoapSandbox" : "Soap";
 
-            // Only this constructor calls Init, so a client built with the bool constructor has no
-            // default binding, sizes or empty credentials until they are set.
             Init();
         }
 
         public PartnerClient(bool useSandbox)
         {
             EndpointConfigurationName = useSandbox ? "SoapSandbox" : "Soap";
+            Init();
         }
 
         public string EndpointConfigurationName { get; set; }

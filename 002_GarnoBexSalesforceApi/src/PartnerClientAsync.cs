@@ -39,6 +39,7 @@ namespace GarnoBex.Salesforce.Api
                 EndpointConfigurationName = "SoapSandbox";
             else
                 EndpointConfigurationName = "Soap";
+            Init();
         }
 
         #endregion

@@ -146,9 +146,7 @@ namespace SalesforceOrg
         static string Child(XElement e, string name) => e?.Elements().FirstOrDefault(x => x.Name.LocalName == name)?.Value;
         static XElement HeaderEl(XElement header, string name) => header?.Elements().FirstOrDefault(x => x.Name.LocalName == name);
 
-        /// <summary>A header member; Mono's WCF client writes headers with DataContractSerializer, so "sessionId" arrives as "sessionIdField".</summary>
-        static string HeaderValue(XElement header, string name, string member) =>
-            HeaderEl(header, name)?.Elements().FirstOrDefault(x => x.Name.LocalName == member || x.Name.LocalName == member + "Field")?.Value;
+        static string HeaderValue(XElement header, string name, string member) => Child(HeaderEl(header, name), member);
         static string B(bool b) => b ? "true" : "false";
         static XElement Nil(XName n) => new XElement(n, new XAttribute(Xsi + "nil", "true"));
 
@@ -184,9 +182,9 @@ namespace SalesforceOrg
                     return Seq(ns + "result", ns, new (string, object)[] { ("encoding", "UTF-8"), ("maxBatchSize", 200),
                         ("sobjects", Objects(tooling).Values.Select(o => Seq(ns + "sobjects", ns, ObjectMembers(o)))) });
                 case "describeSObject":
-                    return DescribeObject(ns, tooling, Child(body, "sObjectType"));
+                    return DescribeObject(ns, tooling, Child(body, tooling ? "type" : "sObjectType"));
                 case "describeSObjects":
-                    return body.Elements().Where(e => e.Name.LocalName == "sObjectType" || e.Name.LocalName == "types").Select(e => DescribeObject(ns, tooling, e.Value)).ToList();
+                    return body.Elements().Where(e => e.Name.LocalName == (tooling ? "types" : "sObjectType")).Select(e => DescribeObject(ns, tooling, e.Value)).ToList();
                 case "query": case "queryAll":
                     return Query(ns, tooling, Child(body, "queryString"), Batch(header));
                 case "queryMore":

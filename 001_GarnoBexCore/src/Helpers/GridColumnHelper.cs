@@ -390,9 +390,8 @@ namespace GarnoBex.Core.Helpers
             dataColumns.Add(new DataColumn(Humanize("API Name", false), typeof(string)));
             dataColumns.Add(new DataColumn(Humanize("label", humanizeColumnNames), typeof(string)));
             dataColumns.Add(new DataColumn(Humanize("ObjectCategory", humanizeColumnNames), typeof(string)));
-            dataColumns.Add(new DataColumn(Humanize("ObjectCategory", humanizeColumnNames), typeof(string)));
-            dataColumns.Add(new DataColumn(Humanize("FieldCount", humanizeColumnNames), typeof(int?)));
-            dataColumns.Add(new DataColumn(Humanize("RecordCount", humanizeColumnNames), typeof(int?)));
+            dataColumns.Add(new DataColumn(Humanize("FieldCount", humanizeColumnNames), typeof(int)));
+            dataColumns.Add(new DataColumn(Humanize("RecordCount", humanizeColumnNames), typeof(int)));
             return Tuple.Create(dataColumns,picklistValuesDataColumnIndex);
         }
 

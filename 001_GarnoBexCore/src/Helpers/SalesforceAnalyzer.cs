@@ -684,6 +684,10 @@ namespace GarnoBex.Core.Helpers
 
                 runningQueryableObjects--;
 
+                // The measured fields are handed back through the analysis' own object of that name.
+                var analysedObject = salesforceAnalysis.SalesforceObjects.First(x => x.name == describeObject.name);
+                analysedObject.TotalRecords = describeQueryObjectRecords;
+                analysedObject.SalesforceFields = salesforceFields.Where(x => x.ObjectName == describeObject.name).ToList();
 
                 Logger.DebugFormat("Completed Object Interrogation for SObject: {0}", describeObject.name);
             }
