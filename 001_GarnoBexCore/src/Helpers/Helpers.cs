@@ -25,7 +25,7 @@ namespace GarnoBex.Core.Helpers
             // This must be set before ShowDialog, which uses StartPosition when the window is
             // first shown. ShowDialog blocks until the child closes and returns how it was closed.
             child.StartPosition = FormStartPosition.CenterParent;
-            return child.ShowDialog();
+            return child.ShowDialog(parent);
         }
 
         /// <summary>

@@ -950,6 +950,9 @@ namespace GarnoBex.Core.ObjectComparer
 						// record type is reported as a name change.
 						targetRecordTypes = obj2.recordTypeInfos.FirstOrDefault(x => x.recordTypeId.Equals(sourceRecordType.recordTypeId));
 					}
+					// Changed record types take their name in the compared target snapshot, whichever
+					// way this pass runs, so both passes name a difference alike.
+					var changedRecordTypeName = targetRecordTypes == null ? null : (directionIsSource ? targetRecordTypes.name : sourceRecordType.name);
 
 					// A missing record type gets a "RecordType" summary entry plus one
 					// deletedOrAdded entry per property. This differs from fields, which get only
@@ -957,13 +960,13 @@ namespace GarnoBex.Core.ObjectComparer
 					if (targetRecordTypes == null)
 					{
 						// Missing record types are named after the source record type. Changed
-						// ones below are named after the target.
+						// ones below are named after the target snapshot's record type.
 						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, deletedOrAdded, "RecordType", "RecordType", sourceRecordType.name, string.Empty, string.Empty, string.Empty));
 					}
 					else
 					if (!JsonConvert.SerializeObject(targetRecordTypes).Equals(JsonConvert.SerializeObject(sourceRecordType)))
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "RecordType", "RecordType", targetRecordTypes.name, string.Empty, string.Empty, string.Empty));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "RecordType", "RecordType", changedRecordTypeName, string.Empty, string.Empty, string.Empty));
 					}
 
 					if (targetRecordTypes == null)
@@ -973,7 +976,7 @@ namespace GarnoBex.Core.ObjectComparer
 					else
 					if (sourceRecordType.available != targetRecordTypes.available)
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", targetRecordTypes.name, "available", sourceRecordType.available.ToString(), targetRecordTypes.available.ToString()));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "available", sourceRecordType.available.ToString(), targetRecordTypes.available.ToString()));
 					}
 
 					if (targetRecordTypes == null)
@@ -983,7 +986,7 @@ namespace GarnoBex.Core.ObjectComparer
 					else
 					if (sourceRecordType.defaultRecordTypeMapping != targetRecordTypes.defaultRecordTypeMapping)
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", targetRecordTypes.name, "defaultRecordTypeMapping", sourceRecordType.defaultRecordTypeMapping.ToString(), targetRecordTypes.defaultRecordTypeMapping.ToString()));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "defaultRecordTypeMapping", sourceRecordType.defaultRecordTypeMapping.ToString(), targetRecordTypes.defaultRecordTypeMapping.ToString()));
 					}
 
 					if (targetRecordTypes == null)
@@ -993,7 +996,7 @@ namespace GarnoBex.Core.ObjectComparer
 					else
 					if (sourceRecordType.master != targetRecordTypes.master)
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", targetRecordTypes.name, "master", sourceRecordType.master.ToString(), targetRecordTypes.master.ToString()));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "master", sourceRecordType.master.ToString(), targetRecordTypes.master.ToString()));
 					}
 
 					if (targetRecordTypes == null)
@@ -1003,7 +1006,7 @@ namespace GarnoBex.Core.ObjectComparer
 					else
 					if (!sourceRecordType.name.Equals(targetRecordTypes.name))
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", targetRecordTypes.name, "name", sourceRecordType.name, targetRecordTypes.name));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "name", sourceRecordType.name, targetRecordTypes.name));
 
 					}
 					if (targetRecordTypes == null)
@@ -1013,7 +1016,7 @@ namespace GarnoBex.Core.ObjectComparer
 					else
 					if (!sourceRecordType.recordTypeId.Equals(targetRecordTypes.recordTypeId))
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", targetRecordTypes.name, "recordTypeId", sourceRecordType.recordTypeId, targetRecordTypes.recordTypeId));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "recordTypeId", sourceRecordType.recordTypeId, targetRecordTypes.recordTypeId));
 					}
 				}
 			}
