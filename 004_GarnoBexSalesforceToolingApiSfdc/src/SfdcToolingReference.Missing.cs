@@ -240,7 +240,205 @@ namespace GarnoBex.Salesforce.ToolingApi.SfdcToolingReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
-    public partial class DescribeSObjectResult : object {
+    public partial class DescribeSObjectResult : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool createableField;
+        
+        private bool customField;
+        
+        private Field[] fieldsField;
+        
+        private string keyPrefixField;
+        
+        private string labelField;
+        
+        private string labelPluralField;
+        
+        private string nameField;
+        
+        private bool queryableField;
+        
+        /// <remarks/>
+        public bool createable {
+            get {
+                return this.createableField;
+            }
+            set {
+                this.createableField = value;
+                this.RaisePropertyChanged("createable");
+            }
+        }
+        
+        /// <remarks/>
+        public bool custom {
+            get {
+                return this.customField;
+            }
+            set {
+                this.customField = value;
+                this.RaisePropertyChanged("custom");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("fields")]
+        public Field[] fields {
+            get {
+                return this.fieldsField;
+            }
+            set {
+                this.fieldsField = value;
+                this.RaisePropertyChanged("fields");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string keyPrefix {
+            get {
+                return this.keyPrefixField;
+            }
+            set {
+                this.keyPrefixField = value;
+                this.RaisePropertyChanged("keyPrefix");
+            }
+        }
+        
+        /// <remarks/>
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+        
+        /// <remarks/>
+        public string labelPlural {
+            get {
+                return this.labelPluralField;
+            }
+            set {
+                this.labelPluralField = value;
+                this.RaisePropertyChanged("labelPlural");
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+        
+        /// <remarks/>
+        public bool queryable {
+            get {
+                return this.queryableField;
+            }
+            set {
+                this.queryableField = value;
+                this.RaisePropertyChanged("queryable");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public partial class Field : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool customField;
+        
+        private string labelField;
+        
+        private int lengthField;
+        
+        private string nameField;
+        
+        private string typeField;
+        
+        /// <remarks/>
+        public bool custom {
+            get {
+                return this.customField;
+            }
+            set {
+                this.customField = value;
+                this.RaisePropertyChanged("custom");
+            }
+        }
+        
+        /// <remarks/>
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+        
+        /// <remarks/>
+        public int length {
+            get {
+                return this.lengthField;
+            }
+            set {
+                this.lengthField = value;
+                this.RaisePropertyChanged("length");
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+        
+        /// <remarks/>
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("type");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <remarks/>

@@ -81,8 +81,8 @@ namespace GarnoBex.Tests
             var created = client.create(Enumerable.Range(0, 5).Select(i => Widget(null, "New" + i)).ToArray(), 2);
             Assert.Equal(5, created.Length);
             Assert.All(created, x => Assert.True(x.success));
-            var ids = client.executeSOQL("SELECT Id, Name FROM Widget__c ORDER BY Name", 2).Where(x => Value(x, "Name").StartsWith("New")).Select(x => x.Id).ToArray();
-            Assert.Equal(5, ids.Length);
+            var ids = created.Select(x => x.id).ToArray();
+            Assert.Equal("New3", Value(client.executeSOQL($"SELECT Name FROM Widget__c WHERE Id = '{ids[3]}'").Single(), "Name"));
 
             var updates = ids.Select((id, i) => Widget(id, "Renamed" + i)).ToList();
             updates.Insert(2, Widget("a0W000000000000AAA", "Ghost"));
@@ -92,7 +92,10 @@ namespace GarnoBex.Tests
             Assert.Equal(new[] { true, true, false, true, true, true }, results.Select(x => x.success));
             Assert.Equal("Renamed3", Value(client.executeSOQL($"SELECT Name FROM Widget__c WHERE Id = '{ids[3]}'").Single(), "Name"));
 
-            Assert.Equal(5, client.delete(ids, 2).Length);
+            Assert.All(client.delete(ids, 2), x => Assert.True(x.success));
+            var again = Assert.Single(asyncClient.delete(new[] { ids[0] }, 2));
+            Assert.False(again.success);
+            Assert.Equal("entity is deleted", Assert.Single(again.errors).message);
             Assert.Equal(OrgFixture.Widgets.ToString(), Value(client.executeSOQL("SELECT count(Id) FROM Widget__c").Single(), "expr0"));
         }
 
@@ -115,8 +118,10 @@ namespace GarnoBex.Tests
             Assert.Contains(fields.OfType<Tooling.CustomField1>(), x => x.TableEnumOrId == objects.OfType<Tooling.CustomObject1>().Single(o => o.DeveloperName == "Invoice").Id);
 
             Assert.Contains(client.describeGlobal().sobjects, x => x.name == "CustomField");
-            Assert.NotNull(client.describeSObject("CustomObject"));
-            Assert.Equal(2, client.describeSObjects(new[] { "CustomField", "CustomObject" }).Length);
+            var customField = client.describeSObject("CustomField");
+            Assert.Equal("CustomField", customField.name);
+            Assert.Contains(customField.fields, x => x.name == "TableEnumOrId" && x.type == "string");
+            Assert.Equal(new[] { "CustomField", "CustomObject" }, client.describeSObjects(new[] { "CustomField", "CustomObject" }).Select(x => x.name));
         }
 
         [Fact]

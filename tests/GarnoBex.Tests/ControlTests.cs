@@ -42,14 +42,13 @@ namespace GarnoBex.Tests
         }
 
         [Fact]
-        public void FindPrevious_SearchesBeforeTheCaretThenOnFromIt()
+        public void FindPrevious_SelectsTheMatchBeforeTheSelectionThenWrapsToTheLast()
         {
-            var editor = Editor("abc xyz abc xyz abc");
-            editor.SetSelection(11, 8);
-            Assert.Equal((0, 3), Find("abc", false, false));
-
-            editor.SetSelection(2, 2);
+            var editor = Editor("abc xyz ABC xyz abc");
+            editor.SetSelection(19, 16);
             Assert.Equal((8, 3), Find("abc", false, false));
+            Assert.Equal((0, 3), Find("abc", false, false));
+            Assert.Equal((16, 3), Find("abc", false, false));
         }
 
         [Fact]
@@ -93,24 +92,34 @@ namespace GarnoBex.Tests
             }
         }
 
-        class KeyForm : Form
+        // A text box that receives a key as its window would: the form sees it only through
+        // its key preview.
+        class KeyBox : TextBox
         {
-            public void Press(Keys keyData) => OnKeyDown(new KeyEventArgs(keyData));
+            public void Type(Keys keyData)
+            {
+                var m = Message.Create(Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)(int)keyData, IntPtr.Zero);
+                WndProc(ref m);
+            }
         }
 
         [Fact]
-        public void HotKey_RunsOnlyOnItsExactKeyAndModifiers()
+        public void HotKey_RunsOnlyOnItsExactKeyAndModifiersWhileAControlHasFocus()
         {
-            using (var form = new KeyForm())
+            using (var form = new Form())
             {
+                var editor = new KeyBox();
+                form.Controls.Add(editor);
                 var runs = 0;
                 HotKeyManager.AddHotKey(form, () => runs++, Keys.F, ctrl: true);
+                form.Show();
+                editor.Focus();
 
                 foreach (var keys in new[] { Keys.F, Keys.Control | Keys.Shift | Keys.F, Keys.Control | Keys.Alt | Keys.F, Keys.Control | Keys.G })
-                    form.Press(keys);
+                    editor.Type(keys);
                 Assert.Equal(0, runs);
 
-                form.Press(Keys.Control | Keys.F);
+                editor.Type(Keys.Control | Keys.F);
                 Assert.Equal(1, runs);
             }
         }

@@ -120,22 +120,31 @@ namespace GarnoBex.Tests
         }
 
         [Fact]
-        public void CreateDataTable_FillsObjectRowsAndTheirFieldRows()
+        public void CreateDataTable_FillsRowsForTheChosenCategoriesWithFieldsUnderTheirObject()
         {
             var account = CompareTests.Obj("Account", CompareTests.Fld("Name"), CompareTests.Fld("Rating"));
             var custom = CompareTests.Obj("Thing__c", CompareTests.Fld("Size__c"));
-            custom.ObjectCategory = ObjectCategory.Custom;
+            var other = CompareTests.Obj("Widget__c", CompareTests.Fld("Colour__c"));
+            var setting = CompareTests.Obj("App_Settings__c", CompareTests.Fld("Key__c"));
+            setting.ObjectCategory = setting.SalesforceFields[0].ObjectCategory = ObjectCategory.CustomSetting;
+            foreach (var o in new[] { custom, other })
+                o.ObjectCategory = o.SalesforceFields[0].ObjectCategory = ObjectCategory.Custom;
             var objects = new DataTable();
             var fields = new DataTable();
-            var settings = new ObjectNavigatorGridSettings { DataOptions = { ObjectCategory.Standard, ObjectCategory.Custom } };
 
-            GenericExtensions.CreateDataTable(new[] { account, custom }, objects, fields, true, false, 0, settings);
+            GenericExtensions.CreateDataTable(new[] { account, custom, setting, other }, objects, fields, true, false, 0, new ObjectNavigatorGridSettings { DataOptions = { ObjectCategory.Custom } });
 
-            Assert.Equal(new object[] { 1, 2 }, objects.Rows.Cast<DataRow>().Select(r => r["ItemNumber"]));
-            Assert.Equal(new object[] { "Account", "Thing__c" }, objects.Rows.Cast<DataRow>().Select(r => r["name"]));
+            Assert.Equal(new object[] { "Thing__c", "Widget__c" }, objects.Rows.Cast<DataRow>().Select(r => r["name"]));
             Assert.Equal(ObjectCategory.Custom, (ObjectCategory)objects.Rows[1]["ObjectCategory"]);
-            Assert.Equal(new object[] { "Name", "Rating", "Size__c" }, fields.Rows.Cast<DataRow>().Select(r => r["name"]));
+            Assert.Equal(new object[] { "Size__c", "Colour__c" }, fields.Rows.Cast<DataRow>().Select(r => r["name"]));
             Assert.Equal(new[] { "ItemNumber", "ParentItemNumber" }, fields.Columns.Cast<DataColumn>().Take(2).Select(c => c.ColumnName));
+            Assert.Equal(objects.Rows.Cast<DataRow>().Select(r => r["ItemNumber"]), fields.Rows.Cast<DataRow>().Select(r => r["ParentItemNumber"]));
+
+            objects.Clear();
+            fields.Clear();
+            GenericExtensions.CreateDataTable(new[] { account, custom, setting, other }, objects, fields, true, false, 0, new ObjectNavigatorGridSettings { DataOptions = { ObjectCategory.All } });
+            Assert.Equal(new object[] { 1, 2, 3, 4 }, objects.Rows.Cast<DataRow>().Select(r => r["ItemNumber"]));
+            Assert.Equal(new object[] { 1, 1, 2, 3, 4 }, fields.Rows.Cast<DataRow>().Select(r => r["ParentItemNumber"]));
         }
     }
 }

@@ -88,7 +88,7 @@ namespace GarnoBex.Tests
         }
 
         [Theory]
-        [InlineData(100, 25, 0.25, 99.75, 75)]
+        [InlineData(100, 25, 0.25, 75, 75)]
         [InlineData(100, 0, 0, 100, 100)]
         [InlineData(0, 0, 0, 0, 0)]
         public void FieldUtilization_Figures(int recordCount, int populated, double percentPopulated, double percentEmpty, int empty)

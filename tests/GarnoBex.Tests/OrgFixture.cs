@@ -12,7 +12,8 @@ namespace GarnoBex.Tests
     /// <summary>
     /// Starts the stand-in org (stubs/SalesforceOrg) on the port that App.config's endpoints name,
     /// fed with a data file made here from the sample org plus a Widget__c object for paging and
-    /// writes, and an external and a custom metadata object for the categories.
+    /// writes, and an external and a custom metadata object for the categories; another user last
+    /// modified the Organization.
     /// </summary>
     public sealed class OrgFixture : IDisposable
     {
@@ -26,6 +27,7 @@ namespace GarnoBex.Tests
         public OrgFixture()
         {
             var data = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample-org.json")));
+            data["organization"]["LastModifiedById"] = "0055g0000000102AAA";
             var objects = (JArray)data["objects"];
             var widgets = new JArray();
             for (var i = 1; i <= Widgets; i++)

@@ -73,6 +73,11 @@ namespace GarnoBex.Tests
             var contacts = table.NestedTableMap["Contacts"];
             Assert.Equal(new[] { "Coyote", "Runner" }, contacts.Select("ParentRecordNumber = '0'").Select(r => r["LastName"]).OrderBy(x => x));
 
+            var none = helper.ExecuteSoql(connection, new SoqlQuery { Query = "SELECT Id FROM Account WHERE Name = 'nobody'" }, connection.Instance.PartnerClient);
+            Assert.True(none.IsSuccess);
+            Assert.Equal("SOQL Query Executed Successfully", none.ResponseMessage);
+            Assert.Equal(0, none.ToNestedDataTable().DataTable.Rows.Count);
+
             var bad = helper.ExecuteSoql(connection, new SoqlQuery { Query = "SELECT Nope FROM Account" }, connection.Instance.PartnerClient);
             Assert.False(bad.IsSuccess);
             Assert.StartsWith("Query Failed: ", bad.ResponseMessage);
@@ -102,11 +107,18 @@ namespace GarnoBex.Tests
             var amount = invoice.SalesforceFields.Single(x => x.name == "Amount__c");
             Assert.False(string.IsNullOrEmpty(amount.CreatedBy_Name));
             Assert.NotEqual(default(DateTime), amount.CreatedDate);
+            var id = invoice.SalesforceFields.Single(x => x.name == "Id");
+            Assert.Equal(invoice.LastModifiedDate, id.LastModifiedDate);
+            Assert.NotEqual(invoice.CreatedDate, id.LastModifiedDate);
             Assert.Null(invoice.fields);
 
             var account = service.GetSalesforceObjectDetail(connection, "Account");
             Assert.Equal(new DateTime(2021, 3, 1, 8, 0, 0), account.CreatedDate);
             Assert.Equal("Ada Admin", account.CreatedBy_Name);
+            Assert.Equal(new DateTime(2024, 2, 2, 12, 0, 0), account.LastModifiedDate);
+            Assert.Equal("0055g0000000101AAA", account.CreatedById);
+            Assert.Equal("0055g0000000102AAA", account.LastModifiedById);
+            Assert.Equal("0055g0000000102AAA", account.SalesforceFields.Single(x => x.name == "Name").LastModifiedById);
             Assert.Equal("Account", account.SalesforceFields.Single(x => x.name == "Name").ObjectName);
 
             Assert.Null(service.GetSalesforceObjectDetail(connection, "Nothing__c"));

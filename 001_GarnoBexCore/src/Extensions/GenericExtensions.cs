@@ -66,6 +66,7 @@ namespace GarnoBex.Core.Extensions
                 if (AddParentRowNumber) totalColumns++;
                 object[] value = new object[totalColumns];
                 int arrayPosition = 0;
+                bool filteredOut = false;
                 if (AddRowNumber) { arrayPosition++; value[0] = rowNumber; }
                 // The parent number is written at index 1, after the item number.
                 if (AddParentRowNumber) { arrayPosition++; value[1] = parentRowNumber; }
@@ -74,19 +75,18 @@ namespace GarnoBex.Core.Extensions
                     value[x + arrayPosition] = properties[x].GetValue(listItem);
                     if (properties[x].Name.Equals("SalesforceFields"))
                     {
-                        // Child rows are tagged with the parentRowNumber passed in, not this
-                        // item's rowNumber.
-                        CreateDataTable<SalesforceField>((IEnumerable<SalesforceField>)properties[x].GetValue(listItem), childDataTable, null, true, true, parentRowNumber, objectNavigatorGridSettings);
+                        // Child rows are tagged with this item's rowNumber.
+                        CreateDataTable<SalesforceField>((IEnumerable<SalesforceField>)properties[x].GetValue(listItem), childDataTable, null, true, true, rowNumber, objectNavigatorGridSettings);
                     }
                     if (properties[x].Name.Equals("ObjectCategory"))
                         if (!objectNavigatorGridSettings.DataOptions.Contains(ObjectCategory.All))
                         {
                             //no point in doing this if all fields are being shown
-                            if (objectNavigatorGridSettings.DataOptions.Contains((ObjectCategory)properties[x].GetValue(listItem)))
-                                continue;
+                            if (!objectNavigatorGridSettings.DataOptions.Contains((ObjectCategory)properties[x].GetValue(listItem)))
+                                filteredOut = true;
                         }
                 }
-                dataTable.Rows.Add(value);
+                if (!filteredOut) dataTable.Rows.Add(value);
             }
 
         }

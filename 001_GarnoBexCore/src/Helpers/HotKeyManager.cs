@@ -9,6 +9,8 @@ namespace GarnoBex.Core.Helpers
         //Add a hotkey to the target Form and bind it to the specified Action.
         public static void AddHotKey(Form form, System.Action function, Keys key, bool ctrl = false, bool shift = false, bool alt = false)
         {
+            // The form sees keys typed into its controls only with KeyPreview on.
+            form.KeyPreview = true;
             // The lambda is not stored, so it can't be detached; each call adds one more handler.
             form.KeyDown += (s, e) => { if (IsHotkey(e, key, ctrl, shift, alt)) function(); };
         }

@@ -144,6 +144,16 @@ namespace GarnoBex.Core.Helpers
                     rvalue.LastModifiedDate = l;
                 }
 
+                if (c.ColumnName.Equals("CreatedById"))
+                {
+                    rvalue.CreatedById = (string)r[c];
+                }
+
+                if (c.ColumnName.Equals("LastModifiedById"))
+                {
+                    rvalue.LastModifiedById = (string)r[c];
+                }
+
                 if (c.ColumnName.Equals("CreatedBy_Name"))
                 {
                     rvalue.CreatedBy_Name = (string)r[c];
@@ -311,7 +321,7 @@ namespace GarnoBex.Core.Helpers
                     salesforceObject.CreatedById = orgInfo.CreatedById;
                     salesforceObject.LastModifiedById = orgInfo.LastModifiedById;
                     salesforceObject.CreatedDate = orgInfo.CreatedDate;
-                    salesforceObject.LastModifiedDate = orgInfo.CreatedDate;
+                    salesforceObject.LastModifiedDate = orgInfo.LastModifiedDate;
                     salesforceObject.CreatedBy_Name = orgInfo.CreatedBy_Name;
                     salesforceObject.LastModifiedBy_Name = orgInfo.LastModifiedBy_Name;
                 }
@@ -333,8 +343,7 @@ namespace GarnoBex.Core.Helpers
                         salesforceField.CreatedById = salesforceObject.CreatedById;
                         salesforceField.LastModifiedById = salesforceObject.LastModifiedById;
                         salesforceField.CreatedDate = salesforceObject.CreatedDate;
-                        salesforceField.LastModifiedDate = salesforceObject.CreatedDate;
-                        salesforceField.LastModifiedDate = salesforceObject.CreatedDate;
+                        salesforceField.LastModifiedDate = salesforceObject.LastModifiedDate;
                         salesforceField.CreatedBy_Name = salesforceObject.CreatedBy_Name;
                         salesforceField.LastModifiedBy_Name = salesforceObject.LastModifiedBy_Name;
 
@@ -358,8 +367,7 @@ namespace GarnoBex.Core.Helpers
                         salesforceField.CreatedById = orgInfo.CreatedById;
                         salesforceField.LastModifiedById = orgInfo.LastModifiedById;
                         salesforceField.CreatedDate = orgInfo.CreatedDate;
-                        salesforceField.LastModifiedDate = orgInfo.CreatedDate;
-                        salesforceField.LastModifiedDate = orgInfo.CreatedDate;
+                        salesforceField.LastModifiedDate = orgInfo.LastModifiedDate;
                         salesforceField.CreatedBy_Name = orgInfo.CreatedBy_Name;
                         salesforceField.LastModifiedBy_Name = orgInfo.LastModifiedBy_Name;
                     }

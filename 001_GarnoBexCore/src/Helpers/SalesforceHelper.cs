@@ -37,10 +37,9 @@ namespace GarnoBex.Core.Helpers
                 if (sObjectList != null)
                 {
                     // A non-null list whose first record has Id "Error" signals a failed query,
-                    // and its type field carries the failure text. An empty list makes
-                    // FirstOrDefault return null, so the Id access throws and the catch reports it
-                    // as a failed query.
-                    if (sObjectList.FirstOrDefault().Id == "Error")
+                    // and its type field carries the failure text. A first record of null means
+                    // the query matched no rows, which succeeds with no records.
+                    if (sObjectList.FirstOrDefault()?.Id == "Error")
                     {
                         soqlQueryResponse.IsSuccess = false;
                         soqlQueryResponse.ResponseMessage = "Query Failed: " + sObjectList.FirstOrDefault().type;
@@ -49,7 +48,7 @@ namespace GarnoBex.Core.Helpers
                     {
                         soqlQueryResponse.IsSuccess = true;
                         soqlQueryResponse.ResponseMessage = "SOQL Query Executed Successfully";
-                        soqlQueryResponse.sObjects = sObjectList;
+                        soqlQueryResponse.sObjects = sObjectList.FirstOrDefault() == null ? new sObject[0] : sObjectList;
                     }
                 }
             }

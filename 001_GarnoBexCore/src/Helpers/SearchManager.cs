@@ -71,15 +71,15 @@ namespace GarnoBex.Core.Helpers
                 }
                 else
                 { // Search backwards
-                    TextArea.TargetStart = 0;
-                    TextArea.TargetEnd = TextArea.CurrentPosition;
+                    TextArea.TargetStart = TextArea.SelectionStart;
+                    TextArea.TargetEnd = 0;
                     TextArea.SearchFlags = SearchFlags.None;
                     if ((TextArea.SearchInTarget(LastSearch) == -1))
                     {
                         // If not found, search from the end
-                        TextArea.TargetStart = TextArea.CurrentPosition;
-                        // The second pass searches forward from the caret to the end of the text.
-                        TextArea.TargetEnd = TextArea.TextLength;
+                        // The second pass searches backwards from the end of the text.
+                        TextArea.TargetStart = TextArea.TextLength;
+                        TextArea.TargetEnd = 0;
                         if (TextArea.SearchInTarget(LastSearch) == -1)
                         {
                             // Clear selection if still not found

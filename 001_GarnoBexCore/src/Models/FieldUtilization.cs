@@ -45,7 +45,7 @@ namespace GarnoBex.Core.Models
         public int RecordsEmpty => RecordCount - RecordsPopulated;
 
         /// <summary>
-        /// Subtracts a 0..1 fraction from 100, so 25 of 100 populated gives 99.75 rather than 75.
+        /// A percentage from 0 to 100: 25 of 100 populated gives 75.
         /// </summary>
         public decimal PercentEmpty
         {
@@ -54,7 +54,7 @@ namespace GarnoBex.Core.Models
                 if (RecordCount == 0)
                     return 0;
 
-                return 100 - PercentPopulated;
+                return 100 - PercentPopulated * 100;
             }
         }
     }

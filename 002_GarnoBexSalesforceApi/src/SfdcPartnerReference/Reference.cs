@@ -2336,6 +2336,8 @@ namespace GarnoBex.Salesforce.Api.SfdcPartnerReference {
         
         private Error[] errorsField;
         
+        private string idField;
+        
         private bool successField;
         
         /// <remarks/>
@@ -2347,6 +2349,18 @@ namespace GarnoBex.Salesforce.Api.SfdcPartnerReference {
             set {
                 this.errorsField = value;
                 this.RaisePropertyChanged("errors");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+                this.RaisePropertyChanged("id");
             }
         }
         
@@ -2409,6 +2423,47 @@ namespace GarnoBex.Salesforce.Api.SfdcPartnerReference {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public partial class DeleteResult : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private Error[] errorsField;
+        
+        private string idField;
+        
+        private bool successField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("errors")]
+        public Error[] errors {
+            get {
+                return this.errorsField;
+            }
+            set {
+                this.errorsField = value;
+                this.RaisePropertyChanged("errors");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+                this.RaisePropertyChanged("id");
+            }
+        }
+        
+        /// <remarks/>
+        public bool success {
+            get {
+                return this.successField;
+            }
+            set {
+                this.successField = value;
+                this.RaisePropertyChanged("success");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
