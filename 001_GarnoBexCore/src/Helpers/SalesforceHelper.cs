@@ -39,16 +39,17 @@ namespace GarnoBex.Core.Helpers
                     // A non-null list whose first record has Id "Error" signals a failed query,
                     // and its type field carries the failure text. A first record of null means
                     // the query matched no rows, which succeeds with no records.
-                    if (sObjectList.FirstOrDefault()?.Id == "Error")
+                    var firstRecord = sObjectList.FirstOrDefault();
+                    if (firstRecord?.Id == "Error")
                     {
                         soqlQueryResponse.IsSuccess = false;
-                        soqlQueryResponse.ResponseMessage = "Query Failed: " + sObjectList.FirstOrDefault().type;
+                        soqlQueryResponse.ResponseMessage = "Query Failed: " + firstRecord.type;
                     }
                     else
                     {
                         soqlQueryResponse.IsSuccess = true;
                         soqlQueryResponse.ResponseMessage = "SOQL Query Executed Successfully";
-                        soqlQueryResponse.sObjects = sObjectList.FirstOrDefault() == null ? new sObject[0] : sObjectList;
+                        soqlQueryResponse.sObjects = firstRecord == null ? new sObject[0] : sObjectList;
                     }
                 }
             }
