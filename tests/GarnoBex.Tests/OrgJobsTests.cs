@@ -73,6 +73,17 @@ namespace GarnoBex.Tests
             var contacts = table.NestedTableMap["Contacts"];
             Assert.Equal(new[] { "Coyote", "Runner" }, contacts.Select("ParentRecordNumber = '0'").Select(r => r["LastName"]).OrderBy(x => x));
 
+            // A null parent (Loner has no account) leaves its flattened column empty, whether it is
+            // in a later record or in the first.
+            foreach (var where in new[] { "", "WHERE LastName = 'Loner' OR LastName = 'Runner' " })
+            {
+                var rows = helper.ExecuteSoql(connection, new SoqlQuery { Query = "SELECT LastName, Account.Name FROM Contact " + where + "ORDER BY LastName" }, connection.Instance.PartnerClient)
+                    .ToNestedDataTable().DataTable;
+                Assert.Equal(new[] { "RecordNumber", "LastName", "Account_Name" }, rows.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+                Assert.True(rows.Select("LastName = 'Loner'").Single().IsNull("Account_Name"));
+                Assert.Equal("Acme Corporation", rows.Select("LastName = 'Runner'").Single()["Account_Name"]);
+            }
+
             var none = helper.ExecuteSoql(connection, new SoqlQuery { Query = "SELECT Id FROM Account WHERE Name = 'nobody'" }, connection.Instance.PartnerClient);
             Assert.True(none.IsSuccess);
             Assert.Equal("SOQL Query Executed Successfully", none.ResponseMessage);

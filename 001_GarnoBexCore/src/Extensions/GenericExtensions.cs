@@ -160,6 +160,10 @@ namespace GarnoBex.Core.Extensions
                 }
             }
 
+            // Names that are a parent lookup in some record; where that parent is null the element
+            // is nil with no sObject type, and only the Parent_Field columns stand for it.
+            var parentNames = new HashSet<string>(queryList.SelectMany(x => x.Any)
+                .Where(x => x.GetAttribute("xsi:type").Equals("sf:sObject")).Select(x => x.LocalName));
             int recordNumber = 0;
 
             foreach (var queryItem in queryList)
@@ -168,39 +172,41 @@ namespace GarnoBex.Core.Extensions
                 var itemChilds = queryItem.Any.ToList();
                 if (!columnsNotAdded)
                 {
-                    // Columns are added only while handling the first record; every later record
-                    // must have the same element names.
                     dataTable.Columns.Add("RecordNumber");
-                    foreach (XmlElement itemChild in itemChilds)
+                    columnsNotAdded = true;
+                }
+                // Every record adds the columns it has that are still missing, so a parent lookup
+                // that is null in some records still gets its Parent_Field columns from the others;
+                // a null parent adds no column of its own.
+                foreach (XmlElement itemChild in itemChilds)
+                {
+                    if (!childTables.ContainsKey(itemChild.LocalName))
                     {
-                        if (!childTables.ContainsKey(itemChild.LocalName))
+                        var xmlElementChildren = itemChild.GetElementsByTagName("sf:type");
+                        var xmlElementIdnfo = itemChild.GetElementsByTagName("sf:Id");
+
+                        // Nested lookup objects are flattened into Parent_Field columns
+                        // without their type and Id, e.g. Owner with Name gives Owner_Name.
+                        if (itemChild.GetAttribute("xsi:type").Equals("sf:sObject"))
                         {
-                            var xmlElementChildren = itemChild.GetElementsByTagName("sf:type");
-                            var xmlElementIdnfo = itemChild.GetElementsByTagName("sf:Id");
-                          
-                            // Nested lookup objects are flattened into Parent_Field columns
-                            // without their type and Id, e.g. Owner with Name gives Owner_Name.
-                            if (itemChild.GetAttribute("xsi:type").Equals("sf:sObject"))
+                            if (xmlElementChildren.Count > 0)
                             {
-                                if (xmlElementChildren.Count > 0)
+                                foreach (XmlElement subChildItem in itemChild.ChildNodes.Cast<XmlElement>().ToArray())
                                 {
-                                    foreach (XmlElement subChildItem in itemChild.ChildNodes.Cast<XmlElement>().ToArray())
+                                    if (!subChildItem.Name.Equals("sf:type") && !subChildItem.Name.Equals("sf:Id")
+                                        && !dataTable.Columns.Contains(itemChild.LocalName + "_" + subChildItem.LocalName))
                                     {
-                                        if (!subChildItem.Name.Equals("sf:type") && !subChildItem.Name.Equals("sf:Id"))
-                                        {
-                                            dataTable.Columns.Add(itemChild.LocalName + "_" + subChildItem.LocalName);
-                                        }
+                                        dataTable.Columns.Add(itemChild.LocalName + "_" + subChildItem.LocalName);
                                     }
                                 }
+                            }
 
-                            }
-                            else
-                            {
-                                dataTable.Columns.Add(itemChild.LocalName);
-                            }
+                        }
+                        else if (!parentNames.Contains(itemChild.LocalName) && !dataTable.Columns.Contains(itemChild.LocalName))
+                        {
+                            dataTable.Columns.Add(itemChild.LocalName);
                         }
                     }
-                    columnsNotAdded = true;
                 }
 
 
@@ -227,7 +233,7 @@ namespace GarnoBex.Core.Extensions
                             }
 
                         }
-                        else
+                        else if (!parentNames.Contains(itemChild.LocalName))
                         {
                             rowItem[itemChild.LocalName] = itemChild.InnerText;
                         }
