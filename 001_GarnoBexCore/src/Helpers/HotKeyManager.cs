@@ -12,7 +12,7 @@ namespace GarnoBex.Core.Helpers
             // The form sees keys typed into its controls only with KeyPreview on.
             form.KeyPreview = true;
             // The lambda is not stored, so it can't be detached; each call adds one more handler.
-            form.KeyDown += (s, e) => { if (IsHotkey(e, key, ctrl, shift, alt)) function(); };
+            form.KeyDown += (s, e) => { if (Enable && IsHotkey(e, key, ctrl, shift, alt)) function(); };
         }
 
         //Returns true if the parameters match the KeyEventArgs data.
