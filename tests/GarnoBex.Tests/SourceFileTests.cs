@@ -24,7 +24,7 @@ namespace GarnoBex.Tests
 
             Assert.Equal(new[] { typeof(long), typeof(string), typeof(bool) }, file.Columns.Select(c => c.DataType));
             var nl = Environment.NewLine;
-            Assert.Equal("SELECT " + nl + "Id," + nl + "\tName," + nl + "\tActive" + nl + @"FROM OPENROWSET(BULK 'C:\data\O''Brien.csv', SINGLE_BLOB) AS t",
+            Assert.Equal("SELECT " + nl + "[Id]," + nl + "\t[Name]," + nl + "\t[Active]" + nl + @"FROM OPENROWSET(BULK 'C:\data\O''Brien.csv', SINGLE_BLOB) AS t",
                 SqlGenerator.GenerateSql(file));
         }
 

@@ -11,8 +11,8 @@ namespace GarnoBex.Core.Helpers
         {
             StringBuilder sqlStatementText = new StringBuilder();
             sqlStatementText.Append("SELECT " + Environment.NewLine);
-            // Names are joined unquoted, each on its own line after a tab.
-            string combinedColumnList = string.Join("," + Environment.NewLine + "\t", sourceFile.Columns.Select(x => x.Name).ToArray<string>());
+            // Names are bracket-quoted and joined, each on its own line after a tab.
+            string combinedColumnList = string.Join("," + Environment.NewLine + "\t", sourceFile.Columns.Select(x => "[" + x.Name.Replace("]", "]]") + "]").ToArray<string>());
             sqlStatementText.Append(combinedColumnList + Environment.NewLine);
             // Quotes are doubled so a path like O'Brien\a.csv stays one SQL string literal.
             sqlStatementText.Append("FROM OPENROWSET(BULK '" + (sourceFile.FullName ?? string.Empty).Replace("'", "''") + "', SINGLE_BLOB) AS t");
