@@ -58,8 +58,10 @@ namespace GarnoBex.Tests
         [Fact]
         public void CompareModels_PicklistEntriesAddedRemovedAndRelabelledAreListedOnce()
         {
-            var source = Snap(Obj("Account", Fld("Rating", 10, Pick("Hot", "Hot"), Pick("Cold", "Cold"))));
-            var target = Snap(Obj("Account", Fld("Rating", 10, Pick("Hot", "Very hot"), Pick("Warm", "Warm"))));
+            var source = Snap(Obj("Account", Fld("Rating", 10, Pick("Hot", "Hot"), Pick("Cold", "Cold")), Fld("Stage", 10, Pick("Open", "Open"))));
+            var stageAsText = Fld("Stage");
+            stageAsText.picklistValues = null;
+            var target = Snap(Obj("Account", Fld("Rating", 10, Pick("Hot", "Very hot"), Pick("Warm", "Warm")), stageAsText));
 
             var lines = Lines(CompareModelsHelper.CompareModels(source, target));
 
@@ -68,6 +70,8 @@ namespace GarnoBex.Tests
                 "Account|Changed|Field|Field|Rating|||",
                 "Account|Deleted|Property|PicklistEntry|Rating|picklistValues|Cold|",
                 "Account|Changed|Property|PicklistEntryProperty|Hot|label|Hot|Very hot",
+                "Account|Changed|Field|Field|Stage|||",
+                "Account|Deleted|Property|PicklistEntry|Stage|picklistValues|Open|",
                 "Account|Added|Property|PicklistEntry|Rating|picklistValues|Warm|",
             }, lines);
         }

@@ -555,7 +555,7 @@ namespace GarnoBex.Core.ObjectComparer
 								// before comparing. Identical lists mean no entry-level work is
 								// needed, so the flag set here turns that work on, despite its
 								// name.
-								if (!JsonConvert.SerializeObject(sourceField.picklistValues.OrderBy(x => x.value)).Equals(JsonConvert.SerializeObject(targetField.picklistValues.OrderBy(x => x.value))))
+								if (targetField.picklistValues == null || !JsonConvert.SerializeObject(sourceField.picklistValues.OrderBy(x => x.value)).Equals(JsonConvert.SerializeObject(targetField.picklistValues.OrderBy(x => x.value))))
 								{
 									skipPicklistValues = true;
 								}
@@ -564,7 +564,7 @@ namespace GarnoBex.Core.ObjectComparer
 								{
 									// Picklist entries are matched by their value, exactly and
 									// case-sensitively. The label is not used for matching.
-									string[] targetPicklistNames = targetField.picklistValues.Select(x => x.value).ToArray();
+									string[] targetPicklistNames = (targetField.picklistValues ?? Enumerable.Empty<PicklistEntry>()).Select(x => x.value).ToArray();
 
 									// An entry whose value is missing from the target gets a
 									// single PicklistEntry change. Its name is the value, and no
