@@ -121,6 +121,8 @@ namespace GarnoBex.Tests
             var customField = client.describeSObject("CustomField");
             Assert.Equal("CustomField", customField.name);
             Assert.Contains(customField.fields, x => x.name == "TableEnumOrId" && x.type == "string");
+            var notSignedIn = new ToolingClient { username = OrgFixture.UserName, password = OrgFixture.Password + OrgFixture.Token };
+            Assert.Equal("CustomObject", notSignedIn.describeSObject("CustomObject").name);
             Assert.Equal(new[] { "CustomField", "CustomObject" }, client.describeSObjects(new[] { "CustomField", "CustomObject" }).Select(x => x.name));
         }
 

@@ -246,6 +246,10 @@ namespace GarnoBex.Salesforce.Api
         public DescribeSObjectResult describeSObject(string entity)
         {
             var dsorObj = new DescribeSObjectResult();
+            if (loginRequired())
+            {
+                Login();
+            }
 
 
             var header = new SessionHeader();
@@ -254,9 +258,12 @@ namespace GarnoBex.Salesforce.Api
 
             try
             {
-                // Unlike the other calls, this uses the binding created in Init and does no login
-                // check, so Login must already have run.
-                _binding.describeSObject(header, co, entity, out dsorObj);
+                // Like the other calls, this logs in when needed and sends the request to the
+                // session server URL.
+                using (var binding = new SforceServicePortTypeClient(EndpointConfigurationName, new EndpointAddress(_serverURL)))
+                {
+                    binding.describeSObject(header, co, entity, out dsorObj);
+                }
                 return dsorObj;
             }
             catch (Exception ex)
