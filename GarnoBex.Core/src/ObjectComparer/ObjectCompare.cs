@@ -125,7 +125,7 @@ namespace GarnoBex.Core.ObjectComparer
 			}
 
 			//fields
-			var skipFieldValues = false;
+			var compareFields = false;
 			// The JSON round trip converts SalesforceField items into the partner API Field type
 			// so the two sides can be compared member by member. Only members whose JSON names
 			// match survive the conversion. targetFields stays null when there is no obj2, and
@@ -134,15 +134,15 @@ namespace GarnoBex.Core.ObjectComparer
 			var targetFields = obj2 == null ? null : JsonConvert.DeserializeObject<List<Salesforce.Api.SfdcPartnerReference.Field>>(JsonConvert.SerializeObject(obj2.SalesforceFields));
 			if (obj2 == null)
 			{
-				skipFieldValues = true;
+				compareFields = true;
 			}
 			else
 			if (!JsonConvert.SerializeObject(sourceFields.OrderBy(x => x.name)).Equals(JsonConvert.SerializeObject(targetFields.OrderBy(x => x.name))))
 			{
-				skipFieldValues = true;
+				compareFields = true;
 			}
 
-			if (skipFieldValues)
+			if (compareFields)
 			{
 				// The loop walks obj1's original SalesforceField items rather than the converted
 				// list. That gives each change a reference to the source field, and keeps the
@@ -531,7 +531,7 @@ namespace GarnoBex.Core.ObjectComparer
 						}
 					}
 
-					//Adding functionality to verify that the field type is a picklist or a multipicklist
+					//Picklist and multipicklist fields: compare their entries
 					if (sourceSalesforceField.type == fieldType.picklist || sourceSalesforceField.type == fieldType.multipicklist)
 					{
 						// A source picklist with no values list is skipped entirely, even when the
@@ -544,23 +544,22 @@ namespace GarnoBex.Core.ObjectComparer
 								// Instead, their count goes into the new value together with the
 								// change type; for example, 12 entries in the Deleted direction
 								// give "12 Deleted". The old value is empty.
-								var payloadStr = sourceField.picklistValues.Count();
+								var picklistValueCount = sourceField.picklistValues.Count();
 
-								propertyChanges.Add(new PropertyChange(obj1, sourceSalesforceField, obj2, targetSalesforceField, deletedOrAdded, "Property", "PicklistEntry[]", sourceField.name, "picklistValues", string.Empty, string.Format("{0} {1}", payloadStr, deletedOrAdded)));
+								propertyChanges.Add(new PropertyChange(obj1, sourceSalesforceField, obj2, targetSalesforceField, deletedOrAdded, "Property", "PicklistEntry[]", sourceField.name, "picklistValues", string.Empty, string.Format("{0} {1}", picklistValueCount, deletedOrAdded)));
 							}
 							else
 							{
-								var skipPicklistValues = false;
+								var comparePicklistValues = false;
 								// The entries on both sides are ordered by value and serialized
 								// before comparing. Identical lists mean no entry-level work is
-								// needed, so the flag set here turns that work on, despite its
-								// name.
+								// needed, so the flag set here turns that work on.
 								if (targetField.picklistValues == null || !JsonConvert.SerializeObject(sourceField.picklistValues.OrderBy(x => x.value)).Equals(JsonConvert.SerializeObject(targetField.picklistValues.OrderBy(x => x.value))))
 								{
-									skipPicklistValues = true;
+									comparePicklistValues = true;
 								}
 
-								if (skipPicklistValues)
+								if (comparePicklistValues)
 								{
 									// Picklist entries are matched by their value, exactly and
 									// case-sensitively. The label is not used for matching.
@@ -922,101 +921,101 @@ namespace GarnoBex.Core.ObjectComparer
 
 			//record types....
 
-			var skipRecordTypes = false;
+			var compareRecordTypes = false;
 			// Record types are sorted by recordTypeId on both sides and compared as serialized
 			// JSON. Identical output skips the record type loop. A null recordTypeInfos list on
 			// either object would throw here.
 			if (obj2 == null)
 			{
-				skipRecordTypes = true;
+				compareRecordTypes = true;
 			}
 			else
 			if (!JsonConvert.SerializeObject(obj1.recordTypeInfos.OrderBy(x => x.recordTypeId)).Equals(JsonConvert.SerializeObject(obj2.recordTypeInfos.OrderBy(x => x.recordTypeId))))
 			{
-				skipRecordTypes = true;
+				compareRecordTypes = true;
 			}
 
-			if (skipRecordTypes)
+			if (compareRecordTypes)
 			{
 				// Only obj1's record types are walked, so record types that exist only on obj2 are
 				// not reported by this call.
 				foreach (var sourceRecordType in obj1.recordTypeInfos)
 				{
 
-					RecordTypeInfo targetRecordTypes = null;
+					RecordTypeInfo targetRecordType = null;
 					if (obj2 != null)
 					{
 						// Record types are matched by recordTypeId, not by name, so a renamed
 						// record type is reported as a name change.
-						targetRecordTypes = obj2.recordTypeInfos.FirstOrDefault(x => x.recordTypeId.Equals(sourceRecordType.recordTypeId));
+						targetRecordType = obj2.recordTypeInfos.FirstOrDefault(x => x.recordTypeId.Equals(sourceRecordType.recordTypeId));
 					}
 					// Changed record types take their name in the compared target snapshot, whichever
 					// way this pass runs, so both passes name a difference alike.
-					var changedRecordTypeName = targetRecordTypes == null ? null : (directionIsSource ? targetRecordTypes.name : sourceRecordType.name);
+					var changedRecordTypeName = targetRecordType == null ? null : (directionIsSource ? targetRecordType.name : sourceRecordType.name);
 
 					// A missing record type gets a "RecordType" summary entry plus one
 					// deletedOrAdded entry per property. This differs from fields, which get only
 					// the summary entry.
-					if (targetRecordTypes == null)
+					if (targetRecordType == null)
 					{
 						// Missing record types are named after the source record type. Changed
 						// ones below are named after the target snapshot's record type.
 						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, deletedOrAdded, "RecordType", "RecordType", sourceRecordType.name, string.Empty, string.Empty, string.Empty));
 					}
 					else
-					if (!JsonConvert.SerializeObject(targetRecordTypes).Equals(JsonConvert.SerializeObject(sourceRecordType)))
+					if (!JsonConvert.SerializeObject(targetRecordType).Equals(JsonConvert.SerializeObject(sourceRecordType)))
 					{
 						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "RecordType", "RecordType", changedRecordTypeName, string.Empty, string.Empty, string.Empty));
 					}
 
-					if (targetRecordTypes == null)
+					if (targetRecordType == null)
 					{
 						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, deletedOrAdded, "Property", "RecordTypeProperty", sourceRecordType.name, "available", sourceRecordType.available.ToString(), string.Empty));
 					}
 					else
-					if (sourceRecordType.available != targetRecordTypes.available)
+					if (sourceRecordType.available != targetRecordType.available)
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "available", sourceRecordType.available.ToString(), targetRecordTypes.available.ToString()));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "available", sourceRecordType.available.ToString(), targetRecordType.available.ToString()));
 					}
 
-					if (targetRecordTypes == null)
+					if (targetRecordType == null)
 					{
 						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, deletedOrAdded, "Property", "RecordTypeProperty", sourceRecordType.name, "defaultRecordTypeMapping", sourceRecordType.defaultRecordTypeMapping.ToString(), string.Empty));
 					}
 					else
-					if (sourceRecordType.defaultRecordTypeMapping != targetRecordTypes.defaultRecordTypeMapping)
+					if (sourceRecordType.defaultRecordTypeMapping != targetRecordType.defaultRecordTypeMapping)
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "defaultRecordTypeMapping", sourceRecordType.defaultRecordTypeMapping.ToString(), targetRecordTypes.defaultRecordTypeMapping.ToString()));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "defaultRecordTypeMapping", sourceRecordType.defaultRecordTypeMapping.ToString(), targetRecordType.defaultRecordTypeMapping.ToString()));
 					}
 
-					if (targetRecordTypes == null)
+					if (targetRecordType == null)
 					{
 						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, deletedOrAdded, "Property", "RecordTypeProperty", sourceRecordType.name, "master", sourceRecordType.master.ToString(), string.Empty));
 					}
 					else
-					if (sourceRecordType.master != targetRecordTypes.master)
+					if (sourceRecordType.master != targetRecordType.master)
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "master", sourceRecordType.master.ToString(), targetRecordTypes.master.ToString()));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "master", sourceRecordType.master.ToString(), targetRecordType.master.ToString()));
 					}
 
-					if (targetRecordTypes == null)
+					if (targetRecordType == null)
 					{
 						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, deletedOrAdded, "Property", "RecordTypeProperty", sourceRecordType.name, "name", sourceRecordType.name, string.Empty));
 					}
 					else
-					if (!sourceRecordType.name.Equals(targetRecordTypes.name))
+					if (!sourceRecordType.name.Equals(targetRecordType.name))
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "name", sourceRecordType.name, targetRecordTypes.name));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "name", sourceRecordType.name, targetRecordType.name));
 
 					}
-					if (targetRecordTypes == null)
+					if (targetRecordType == null)
 					{
 						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, deletedOrAdded, "Property", "RecordTypeProperty", sourceRecordType.name, "recordTypeId", sourceRecordType.recordTypeId, string.Empty));
 					}
 					else
-					if (!sourceRecordType.recordTypeId.Equals(targetRecordTypes.recordTypeId))
+					if (!sourceRecordType.recordTypeId.Equals(targetRecordType.recordTypeId))
 					{
-						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "recordTypeId", sourceRecordType.recordTypeId, targetRecordTypes.recordTypeId));
+						propertyChanges.Add(new PropertyChange(obj1, null, obj2, null, ChangeType.Changed, "Property", "RecordTypeProperty", changedRecordTypeName, "recordTypeId", sourceRecordType.recordTypeId, targetRecordType.recordTypeId));
 					}
 				}
 			}
