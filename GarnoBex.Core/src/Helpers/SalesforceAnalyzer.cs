@@ -120,28 +120,26 @@ namespace GarnoBex.Core.Helpers
             var query = new SoqlQuery();
             query.Query = "SELECT " + fields + ",CreatedBy.Name,LastModifiedBy.Name From Organization";
 
-            var nestedDataSet = salesforceHelper
+            var nestedDataTable = salesforceHelper
                 .ExecuteSoql(salesforceConnection, query, salesforceConnection.Instance.PartnerClient)
                 .ToNestedDataTable();
             // Exactly one Organization row is expected. If the result is empty, Rows[0] throws.
-            var r = nestedDataSet.DataTable.Rows[0];
+            var r = nestedDataTable.DataTable.Rows[0];
 
             var rvalue = new SalesforceOrganization();
-            foreach (DataColumn c in nestedDataSet.DataTable.Columns)
+            foreach (DataColumn c in nestedDataTable.DataTable.Columns)
             {
                 if (c.ColumnName.Equals("CreatedDate"))
                 {
                     // The value must match this exact format, with milliseconds and a literal Z.
                     // Any other shape throws FormatException, and the Z is not turned into a UTC
                     // kind.
-                    var l = DateTime.ParseExact((string)r[c], "yyyy-MM-dd'T'HH:mm:ss.fff'Z'", CultureInfo.InvariantCulture);
-                    rvalue.CreatedDate = l;
+                    rvalue.CreatedDate = DateTime.ParseExact((string)r[c], "yyyy-MM-dd'T'HH:mm:ss.fff'Z'", CultureInfo.InvariantCulture);
                 }
 
                 if (c.ColumnName.Equals("LastModifiedDate"))
                 {
-                    var l = DateTime.ParseExact((string)r[c], "yyyy-MM-dd'T'HH:mm:ss.fff'Z'", CultureInfo.InvariantCulture);
-                    rvalue.LastModifiedDate = l;
+                    rvalue.LastModifiedDate = DateTime.ParseExact((string)r[c], "yyyy-MM-dd'T'HH:mm:ss.fff'Z'", CultureInfo.InvariantCulture);
                 }
 
                 if (c.ColumnName.Equals("CreatedById"))
@@ -197,11 +195,11 @@ namespace GarnoBex.Core.Helpers
 
             if (customObjects != null && customObjects.Any())
             {
-                foreach (var customField in customObjects)
+                foreach (var customObject in customObjects)
                 {
-                    if (customField != null)
+                    if (customObject != null)
                     {
-                        var jsonObject = JObject.FromObject(customField);
+                        var jsonObject = JObject.FromObject(customObject);
 
                         // Custom object key: prefix "acme" with DeveloperName "Invoice" gives
                         // "acme__Invoice__c", and no prefix gives "Invoice__c". This is compared
@@ -410,13 +408,13 @@ namespace GarnoBex.Core.Helpers
             var describeMetadataResult = api.describeGlobal();
 
             // Generate Package XML for retrieval
-            var packageA = profileUtils.GeneratePackage(describeMetadataResult);
+            var package = profileUtils.GeneratePackage(describeMetadataResult);
 
             var retrieveRequest = new RetrieveRequest();
             retrieveRequest.apiVersion = Convert.ToDouble(api.apiVersion);
             retrieveRequest.packageNames = null;
             retrieveRequest.singlePackage = true;
-            retrieveRequest.unpackaged = packageA;
+            retrieveRequest.unpackaged = package;
 
             var asyncResult = metadataPortTypeClient.retrieve(sessionHeader, null, retrieveRequest);
 
@@ -450,16 +448,15 @@ namespace GarnoBex.Core.Helpers
             var objectArray = GetDescribeGlobalSObjects(salesforceConnection).Select(x => x.name).ToArray();
             var modelSnapshotObjects = GenerateModelSnapshotForObjects(salesforceConnection, objectArray);
 
-            var obj1 = modelSnapshotObjects.Item1;
-            rvalue.SalesforceObjects = obj1;
+            rvalue.SalesforceObjects = modelSnapshotObjects.Item1;
 
-            var obj2 = modelSnapshotObjects.Item2;
-            rvalue.ObjectCount = obj2.Length;
+            var describeResults = modelSnapshotObjects.Item2;
+            rvalue.ObjectCount = describeResults.Length;
 
             // The checksum covers the JSON of the raw describe results, so any change in the
             // describe output changes it. BaseLength counts UTF-16 characters, not the UTF-8 bytes
             // that are hashed. An MD5 digest is 16 bytes, which is 24 characters in Base64.
-            var propertyData = JsonConvert.SerializeObject(obj2);
+            var propertyData = JsonConvert.SerializeObject(describeResults);
             rvalue.BaseLength = propertyData.Length;
             using (var md5 = MD5.Create())
             {
@@ -611,28 +608,28 @@ namespace GarnoBex.Core.Helpers
                                                                   salesforceField.CountNullOrEmpty;
                         }
 
-                        var findFirstDateResult = $"select min(CreatedDate) from {describeObject.name} where {describeField.name}!=null";
+                        var findFirstDate = $"select min(CreatedDate) from {describeObject.name} where {describeField.name}!=null";
                         if (salesforceField.type == fieldType.@string || salesforceField.type == fieldType.encryptedstring)
                         {
-                            findFirstDateResult = $"{findFirstDateResult} and {describeField.name}!=''";
+                            findFirstDate = $"{findFirstDate} and {describeField.name}!=''";
                         }
 
                         // System columns are always set, so their dates cover all records with no
                         // filter on the field.
                         if (isSystemColumn)
                         {
-                            findFirstDateResult = $"select min(CreatedDate) from {describeObject.name}";
+                            findFirstDate = $"select min(CreatedDate) from {describeObject.name}";
                         }
 
                         try
                         {
-                            Logger.DebugFormat("Executing statement: {0}", findFirstDateResult);
+                            Logger.DebugFormat("Executing statement: {0}", findFirstDate);
 
-                            var findFirstDate = partnerClient.executeSOQL(findFirstDateResult);
-                            if (!string.IsNullOrWhiteSpace(findFirstDate.FirstOrDefault().Any[0].InnerText))
+                            var findFirstDateResult = partnerClient.executeSOQL(findFirstDate);
+                            if (!string.IsNullOrWhiteSpace(findFirstDateResult.FirstOrDefault().Any[0].InnerText))
                             {
                                 salesforceField.FirstDateTimeUsed =
-                                    Convert.ToDateTime(findFirstDate.FirstOrDefault().Any[0].InnerText);
+                                    Convert.ToDateTime(findFirstDateResult.FirstOrDefault().Any[0].InnerText);
                             }
                         }
                         catch (Exception e)
@@ -641,26 +638,26 @@ namespace GarnoBex.Core.Helpers
                         }
 
 
-                        var findLastDateResult = $"select max(LastModifiedDate) from {describeObject.name} where {describeField.name}!=null";
+                        var findLastDate = $"select max(LastModifiedDate) from {describeObject.name} where {describeField.name}!=null";
                         if (salesforceField.type == fieldType.@string || salesforceField.type == fieldType.encryptedstring)
                         {
-                            findLastDateResult = $"{findLastDateResult} and {describeField.name}!=''";
+                            findLastDate = $"{findLastDate} and {describeField.name}!=''";
                         }
 
                         if (isSystemColumn)
                         {
-                            findLastDateResult = $"select max(LastModifiedDate) from {describeObject.name}";
+                            findLastDate = $"select max(LastModifiedDate) from {describeObject.name}";
                         }
 
                         try
                         {
-                            Logger.DebugFormat("Executing statement: {0}", findLastDateResult);
+                            Logger.DebugFormat("Executing statement: {0}", findLastDate);
 
-                            var findLastDate = partnerClient.executeSOQL(findLastDateResult);
-                            if (!string.IsNullOrWhiteSpace(findLastDate.FirstOrDefault().Any[0].InnerText))
+                            var findLastDateResult = partnerClient.executeSOQL(findLastDate);
+                            if (!string.IsNullOrWhiteSpace(findLastDateResult.FirstOrDefault().Any[0].InnerText))
                             {
                                 salesforceField.LastDateTimeUsed =
-                                    Convert.ToDateTime(findLastDate.FirstOrDefault().Any[0].InnerText);
+                                    Convert.ToDateTime(findLastDateResult.FirstOrDefault().Any[0].InnerText);
                             }
                         }
                         catch (Exception e)
@@ -713,9 +710,9 @@ namespace GarnoBex.Core.Helpers
             Console.WriteLine("The number of public properties: {0}.\n", publicProps.Length);
             DisplayPropertyInfo(publicProps);
 
-            var allProps = t.GetProperties(BindingFlags.NonPublic | BindingFlags.Instance);
-            Console.WriteLine("The number of non-public properties: {0}.\n", allProps.Length);
-            DisplayPropertyInfo(allProps);
+            var nonPublicProps = t.GetProperties(BindingFlags.NonPublic | BindingFlags.Instance);
+            Console.WriteLine("The number of non-public properties: {0}.\n", nonPublicProps.Length);
+            DisplayPropertyInfo(nonPublicProps);
         }
 
         public static void DisplayPropertyInfo(PropertyInfo[] propInfos)
