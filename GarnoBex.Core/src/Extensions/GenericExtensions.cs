@@ -119,7 +119,7 @@ namespace GarnoBex.Core.Extensions
 
             List<GarnoBex.Salesforce.Api.SfdcPartnerReference.sObject> queryList = soqlQueryResponse.sObjects.ToList();
             DataTable dataTable = new DataTable();
-            bool columnsNotAdded = false;
+            bool recordNumberColumnAdded = false;
             Dictionary<string, DataTable> childTables = new Dictionary<string, DataTable>();
 
             GarnoBex.Salesforce.Api.SfdcPartnerReference.sObject row = new GarnoBex.Salesforce.Api.SfdcPartnerReference.sObject();
@@ -170,10 +170,10 @@ namespace GarnoBex.Core.Extensions
             {
 
                 var itemChilds = queryItem.Any.ToList();
-                if (!columnsNotAdded)
+                if (!recordNumberColumnAdded)
                 {
                     dataTable.Columns.Add("RecordNumber");
-                    columnsNotAdded = true;
+                    recordNumberColumnAdded = true;
                 }
                 // Every record adds the columns it has that are still missing, so a parent lookup
                 // that is null in some records still gets its Parent_Field columns from the others;
@@ -182,14 +182,13 @@ namespace GarnoBex.Core.Extensions
                 {
                     if (!childTables.ContainsKey(itemChild.LocalName))
                     {
-                        var xmlElementChildren = itemChild.GetElementsByTagName("sf:type");
-                        var xmlElementIdnfo = itemChild.GetElementsByTagName("sf:Id");
+                        var typeElements = itemChild.GetElementsByTagName("sf:type");
 
                         // Nested lookup objects are flattened into Parent_Field columns
                         // without their type and Id, e.g. Owner with Name gives Owner_Name.
                         if (itemChild.GetAttribute("xsi:type").Equals("sf:sObject"))
                         {
-                            if (xmlElementChildren.Count > 0)
+                            if (typeElements.Count > 0)
                             {
                                 foreach (XmlElement subChildItem in itemChild.ChildNodes.Cast<XmlElement>().ToArray())
                                 {
@@ -219,8 +218,7 @@ namespace GarnoBex.Core.Extensions
                     //sf:type xsi:type="sf:sObject"
                     if (!childTables.ContainsKey(itemChild.LocalName))
                     {
-                        var xmlElementChildren = itemChild.GetElementsByTagName("sf:type");
-                        var xmlElementIdnfo = itemChild.GetElementsByTagName("sf:Id");
+                        var typeElements = itemChild.GetElementsByTagName("sf:type");
                         
                         if (itemChild.GetAttribute("xsi:type").Equals("sf:sObject"))
                         {
@@ -278,7 +276,7 @@ namespace GarnoBex.Core.Extensions
           new Dictionary<RuntimeTypeHandle,
           System.Xml.Serialization.XmlSerializer>();
         private static System.Xml.Serialization.XmlSerializer
-          GetValue(Type type)
+          GetSerializer(Type type)
         {
             System.Xml.Serialization.XmlSerializer s;
             // Checked again inside the lock so two threads missing together add the type only
@@ -300,7 +298,7 @@ namespace GarnoBex.Core.Extensions
         public static string ToXml<T>(this T value) where T : new()
         {
             var xmlSerializer =
-              GetValue(typeof(T));
+              GetSerializer(typeof(T));
 
             using (var ms = new System.IO.MemoryStream())
             {
@@ -318,13 +316,13 @@ namespace GarnoBex.Core.Extensions
           stream) where T : new()
         {
             var xmlSerializer =
-              GetValue(typeof(T));
+              GetSerializer(typeof(T));
             xmlSerializer.Serialize(stream, value);
         }
         public static T FromXml<T>(this string srcString) where T : new()
         {
             var xmlSerializer =
-              GetValue(typeof(T));
+              GetSerializer(typeof(T));
             // DTDs are refused and no resolver is set, so external entities in the input are not
             // fetched.
             using (var sr = new System.IO.StringReader(srcString))
@@ -337,7 +335,7 @@ namespace GarnoBex.Core.Extensions
           T : new()
         {
             var xmlSerializer =
-              GetValue(typeof(T));
+              GetSerializer(typeof(T));
             // Reads with the serializer's default reader settings, unlike the string overload.
             return (T)xmlSerializer.Deserialize(source);
         }

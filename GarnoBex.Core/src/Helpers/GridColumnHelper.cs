@@ -416,7 +416,7 @@ namespace GarnoBex.Core.Helpers
         public static Tuple<List<DataColumn>, int?> GetObjectDataColumns(bool BasicColumnsOnly, bool IncludeUsageStatistics, bool humanizeColumnNames)
         {
             List<DataColumn> dataColumns = new List<DataColumn>();
-            int? picklistValuesDataColumnIndex = null;
+            int? arrayColumnsStartIndex = null;
 
             dataColumns.Add(new DataColumn(Humanize("NamespacePrefix", humanizeColumnNames), typeof(string)));
             dataColumns.Add(new DataColumn(Humanize("name", humanizeColumnNames), typeof(string)));
@@ -460,7 +460,7 @@ namespace GarnoBex.Core.Helpers
 
                 // This is read before recordTypeInfos is added, so it points at that column. All
                 // the array-typed columns sit from this index on.
-                picklistValuesDataColumnIndex = dataColumns.Count;
+                arrayColumnsStartIndex = dataColumns.Count;
                 dataColumns.Add(new DataColumn(Humanize("recordTypeInfos", humanizeColumnNames), typeof(SfdcPartnerReference.RecordTypeInfo[])));
                 dataColumns.Add(new DataColumn(Humanize("childRelationships", humanizeColumnNames), typeof(SfdcPartnerReference.ChildRelationship[])));
                 dataColumns.Add(new DataColumn(Humanize("namedLayoutInfos", humanizeColumnNames), typeof(SfdcPartnerReference.NamedLayoutInfo[])));
@@ -468,7 +468,7 @@ namespace GarnoBex.Core.Helpers
                 dataColumns.Add(new DataColumn(Humanize("supportedScopes", humanizeColumnNames), typeof(SfdcPartnerReference.ScopeInfo[])));
             }
 
-            return Tuple.Create(dataColumns, picklistValuesDataColumnIndex);
+            return Tuple.Create(dataColumns, arrayColumnsStartIndex);
         }
     }
 }

@@ -40,14 +40,14 @@ namespace GarnoBex.Core.Services
             get { return _solution; }
             // Every change to the assigned solution triggers Save. The value must not be null.
             set { _solution = value;
-                _solution.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(MyViewModel_PropertyChanged);
+                _solution.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(Solution_PropertyChanged);
                 NotifyPropertyChanged();
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
-        void MyViewModel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        void Solution_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             Save();
         }
@@ -78,17 +78,17 @@ namespace GarnoBex.Core.Services
             string zipFileName = salesforceProfileSnapshot.Name.Replace(":", "_") + ".zip";
             // Files go under directoryName/solution.Name/connection Id/ProfileSnapshots. That
             // folder must already exist, because File.WriteAllBytes does not create directories.
-            string fullFileName = Path.Combine(this.directoryName, this.solution.Name, salesforceConnection.Id.ToString(), "ProfileSnapshots", zipFileName);
+            string zipFilePath = Path.Combine(this.directoryName, this.solution.Name, salesforceConnection.Id.ToString(), "ProfileSnapshots", zipFileName);
             string fileName = salesforceProfileSnapshot.Name.Replace(":", "_") + ".sfps";
             string fullSnapshotFileName = Path.Combine(this.directoryName, this.solution.Name, salesforceConnection.Id.ToString(), "ProfileSnapshots", fileName);
 
             // The zip must be written before OpenRead below reads it back. Its bytes are then
             // dropped, so the .sfps file holds parsed profiles rather than the raw archive.
-            File.WriteAllBytes(fullFileName, salesforceProfileSnapshot.ZipFile);
+            File.WriteAllBytes(zipFilePath, salesforceProfileSnapshot.ZipFile);
             salesforceProfileSnapshot.ZipFile = null;
             salesforceProfileSnapshot.Profiles = new List<Profile>();
             ProfileUtils profileUtils = new ProfileUtils();
-            using (ZipArchive archive = System.IO.Compression.ZipFile.OpenRead(fullFileName))
+            using (ZipArchive archive = System.IO.Compression.ZipFile.OpenRead(zipFilePath))
             {
                 foreach (ZipArchiveEntry entry in archive.Entries)
                 {
@@ -161,8 +161,7 @@ namespace GarnoBex.Core.Services
         public List<SalesforceObject> GetSalesforceObjects(SalesforceConnection salesforceConnection)
         {
             SalesforceAnalyzer sa = new SalesforceAnalyzer(solution);
-            var objects = sa.GetSalesforceObjects(salesforceConnection);
-            return objects;
+            return sa.GetSalesforceObjects(salesforceConnection);
         }
         public SalesforceObject GetSalesforceObjectDetail(SalesforceConnection salesforceConnection, string objectName)
         {
@@ -180,8 +179,7 @@ namespace GarnoBex.Core.Services
             // The snapshot is written first, then its file name is recorded, and only then is the
             // project saved, so the project file always names a file that exists.
             salesforceConnection.CurrentProfileSnapshot = snapshot;
-            string fileName = SaveSnapshot(salesforceConnection, salesforceConnection.CurrentProfileSnapshot);
-            salesforceConnection.CurrentProfileFileName = fileName;
+            salesforceConnection.CurrentProfileFileName = SaveSnapshot(salesforceConnection, salesforceConnection.CurrentProfileSnapshot);
             Save();
         }
 
@@ -207,8 +205,7 @@ namespace GarnoBex.Core.Services
             // The connection's file name, length and checksum are updated together. The next
             // GetModel compares against these values.
             salesforceConnection.CurrentModelSnapshot = snapshot;
-            string fileName = SaveSnapshot(salesforceConnection, salesforceConnection.CurrentModelSnapshot);
-            salesforceConnection.CurrentModelFileName = fileName;
+            salesforceConnection.CurrentModelFileName = SaveSnapshot(salesforceConnection, salesforceConnection.CurrentModelSnapshot);
             salesforceConnection.BaseLength = snapshot.BaseLength;
             salesforceConnection.Checksum = snapshot.Checksum;
             Save();
