@@ -266,7 +266,7 @@ namespace GarnoBex.Salesforce.Api
                     // are appended at returnCount.
                     records = new SfdcPartnerReference.sObject[qr.size];
 
-                    qr.records.CopyTo((Array)records, 0);
+                    qr.records.CopyTo(records, 0);
 
                     returnCount = qr.records.Length;
 

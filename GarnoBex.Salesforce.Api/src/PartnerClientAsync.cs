@@ -173,10 +173,10 @@ namespace GarnoBex.Salesforce.Api
                 {
                     // The security token goes straight after the password with no separator, and
                     // the combined value is stored so the parameterless Login can reuse it later.
-                    string password = sfdcPassword + sfdcToken; // The security token is appended to the SFDC password for login
+                    string sfdcAuth = sfdcPassword + sfdcToken; // The security token is appended to the SFDC password for login
                     CallOptions co = new CallOptions(); // clientId is blank
                     _username = sfdcUserName;
-                    _password = password;
+                    _password = sfdcAuth;
                     loginResponse lr = await loginClient.loginAsync(null, co, _username, _password);
                     _LoginTime = DateTime.Now;
                     _sessionId = lr.result.sessionId;
@@ -227,14 +227,14 @@ namespace GarnoBex.Salesforce.Api
                 await Login();
             }
 
-            EndpointAddress salesforce = new EndpointAddress(_serverURL);
+            EndpointAddress endpoint = new EndpointAddress(_serverURL);
 
             SessionHeader sh = new SessionHeader();
             sh.sessionId = _sessionId;
 
             var result = new sObject[1];
 
-            using (SoapClient querySession = new SoapClient(EndpointConfigurationName, salesforce))
+            using (SoapClient queryClient = new SoapClient(EndpointConfigurationName, endpoint))
             {
                 int totalRecordCounter = 0;
 
@@ -252,15 +252,14 @@ namespace GarnoBex.Salesforce.Api
 
                 try
                 {
-                    qr = (await querySession.queryAsync(sh, new CallOptions(), qo, null, null, strSOQLStmt)).result;
+                    qr = (await queryClient.queryAsync(sh, new CallOptions(), qo, null, null, strSOQLStmt)).result;
                 }
                 catch (Exception ex)
                 {
                     // A failed query does not throw. Callers get a single record whose Id is
                     // "Error" and whose type holds the message text, so they must check for it
                     // before using the rows.
-                    var onlyResult = new sObject { Id = "Error", type = "Error: " + ex.Message + (ex.InnerException == null ? ex.Message : ex.InnerException.Message) };
-                    return new sObject[] { onlyResult };
+                    return new[] { new sObject { Id = "Error", type = "Error: " + ex.Message + (ex.InnerException == null ? ex.Message : ex.InnerException.Message) } };
                 }
                 // qr.size is the total row count across all pages, so result is sized once here
                 // and every later page is copied in at the running offset. If the query matches
@@ -276,7 +275,7 @@ namespace GarnoBex.Salesforce.Api
                     // 2000, pages of 2000, 2000 and 500 land at offsets 0, 2000 and 4000.
                     while (!qr.done)
                     {
-                        querySession.queryMore(sh, new CallOptions(), qo, qr.queryLocator, out qr);
+                        queryClient.queryMore(sh, new CallOptions(), qo, qr.queryLocator, out qr);
                         qr.records.CopyTo(result, totalRecordCounter);
                         totalRecordCounter += qr.records.Length;
                     }
@@ -301,16 +300,16 @@ namespace GarnoBex.Salesforce.Api
                 Login();
             }
 
-            EndpointAddress salesforce = new EndpointAddress(_serverURL);
+            EndpointAddress endpoint = new EndpointAddress(_serverURL);
 
             SessionHeader sh = new SessionHeader();
             sh.sessionId = _sessionId;
             
-            using (SoapClient describeSession = new SoapClient(EndpointConfigurationName, salesforce))
+            using (SoapClient describeClient = new SoapClient(EndpointConfigurationName, endpoint))
             {
                 try
                 {
-                    describeSession.describeSObject(sh, new CallOptions(), new PackageVersion[0], null, entity, out dsor);
+                    describeClient.describeSObject(sh, new CallOptions(), new PackageVersion[0], null, entity, out dsor);
                     return dsor;
                 }
                 catch (Exception ex)
@@ -334,7 +333,7 @@ namespace GarnoBex.Salesforce.Api
                 Login();
             }
 
-            EndpointAddress salesforce = new EndpointAddress(_serverURL);
+            EndpointAddress endpoint = new EndpointAddress(_serverURL);
 
             SessionHeader sh = new SessionHeader();
             sh.sessionId = _sessionId;
@@ -343,12 +342,11 @@ namespace GarnoBex.Salesforce.Api
             {
                 // Object names are described in groups of at most 100, one call per group, and the
                 // results are gathered in input order.
-                var batch = sObjectNames.Batch(100);
-                foreach (var x in batch)
+                foreach (var x in sObjectNames.Batch(100))
                 {
-                    using (SoapClient describeSession = new SoapClient(EndpointConfigurationName, salesforce))
+                    using (SoapClient describeClient = new SoapClient(EndpointConfigurationName, endpoint))
                     {
-                        describeSession.describeSObjects(sh, new CallOptions(), new PackageVersion[0], null, x.ToArray(), out dsor);
+                        describeClient.describeSObjects(sh, new CallOptions(), new PackageVersion[0], null, x.ToArray(), out dsor);
                         list.AddRange(dsor);
                     }
                 }
@@ -375,17 +373,17 @@ namespace GarnoBex.Salesforce.Api
                 Login();
             }
 
-            EndpointAddress salesforce = new EndpointAddress(_serverURL);
+            EndpointAddress endpoint = new EndpointAddress(_serverURL);
 
             SessionHeader sh = new SessionHeader();
             sh.sessionId = _sessionId;
 
-            using (SoapClient describeSession = new SoapClient(EndpointConfigurationName, salesforce))
+            using (SoapClient describeClient = new SoapClient(EndpointConfigurationName, endpoint))
             {
                 try
                 {
 
-                    describeSession.describeGlobal(sh, new CallOptions(), new PackageVersion[0], out globalResult);
+                    describeClient.describeGlobal(sh, new CallOptions(), new PackageVersion[0], out globalResult);
 
                 }
                 catch (Exception exception)
@@ -402,7 +400,7 @@ namespace GarnoBex.Salesforce.Api
             if (loginRequired())
                 Login();
 
-            EndpointAddress salesforce = new EndpointAddress(_serverURL);
+            EndpointAddress endpoint = new EndpointAddress(_serverURL);
 
             SessionHeader sh = new SessionHeader();
             sh.sessionId = _sessionId;
@@ -410,14 +408,14 @@ namespace GarnoBex.Salesforce.Api
             // There is one slot per input record, and each batch's results are copied in at that
             // batch's starting offset.
             SaveResult[] results = new SaveResult[records.Length];   
-            SaveResult[] result = new SaveResult[batchSize];         
-            int lastRecord = 0;
+            SaveResult[] batchResults = new SaveResult[batchSize];         
+            int processedCount = 0;
 
             int recCounter = 0;
 
             // With fewer records than batchSize, the single batch is sized exactly to the input.
             sObject[] batchRecords = records.Length > batchSize ? new sObject[batchSize] : new SfdcPartnerReference.sObject[records.Length];
-            using (SoapClient _partnerBinding = new SoapClient(EndpointConfigurationName, salesforce))
+            using (SoapClient partnerBinding = new SoapClient(EndpointConfigurationName, endpoint))
             {
             LimitInfo[] limitInfoHeader;
 
@@ -428,15 +426,15 @@ namespace GarnoBex.Salesforce.Api
                 // 200 go out as 200, 200 and 50, and their results land at indexes 0, 200 and 400.
                 if (recCounter % batchSize == 0 && recCounter != 0)
                 {
-                    _partnerBinding.create(sh, null, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out result);
+                    partnerBinding.create(sh, null, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out batchResults);
 
-                    result.CopyTo(results, lastRecord);
+                    batchResults.CopyTo(results, processedCount);
 
-                    lastRecord += recCounter;
+                    processedCount += recCounter;
                     // The new buffer is sized to what is left, so the final partial batch sends no
                     // trailing null entries. Example: after 400 of 450 records, the buffer holds
                     // 50.
-                    batchRecords = records.Length - lastRecord > batchSize ? new sObject[batchSize] : new SfdcPartnerReference.sObject[records.Length - lastRecord];
+                    batchRecords = records.Length - processedCount > batchSize ? new sObject[batchSize] : new SfdcPartnerReference.sObject[records.Length - processedCount];
                     recCounter = 0;
                 }
 
@@ -448,7 +446,7 @@ namespace GarnoBex.Salesforce.Api
             {
                 try
                 {
-                    _partnerBinding.create(sh, null, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out result);
+                    partnerBinding.create(sh, null, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out batchResults);
                 }
                 catch (Exception ex)
                 {
@@ -460,12 +458,12 @@ namespace GarnoBex.Salesforce.Api
                     saveResult.success = false;
                     saveResult.errors = new Error[] { error };
 
-                    result = new SaveResult[] { saveResult };
+                    batchResults = new SaveResult[] { saveResult };
 
-                    result.CopyTo(results, lastRecord);
+                    batchResults.CopyTo(results, processedCount);
                     return results;
                 }
-                result.CopyTo(results, lastRecord);
+                batchResults.CopyTo(results, processedCount);
                 }
             }
 
@@ -477,19 +475,19 @@ namespace GarnoBex.Salesforce.Api
             if (loginRequired())
                 Login();
 
-            EndpointAddress salesforce = new EndpointAddress(_serverURL);
+            EndpointAddress endpoint = new EndpointAddress(_serverURL);
 
             SessionHeader sh = new SessionHeader();
             sh.sessionId = _sessionId;
 
             DeleteResult[] results = new DeleteResult[records.Length];
-            DeleteResult[] result = new DeleteResult[batchSize];
-            int lastRecord = 0;
+            DeleteResult[] batchResults = new DeleteResult[batchSize];
+            int processedCount = 0;
 
             int recCounter = 0;
 
             var batchRecords = records.Length > batchSize ? new string[batchSize] : new string[records.Length];
-            using (SoapClient _partnerBinding = new SoapClient(EndpointConfigurationName, salesforce))
+            using (SoapClient partnerBinding = new SoapClient(EndpointConfigurationName, endpoint))
             {
 
             LimitInfo[] limitInfoHeader;
@@ -500,12 +498,12 @@ namespace GarnoBex.Salesforce.Api
                 // the next id arrives, and the remainder is sent after the loop.
                 if (recCounter % batchSize == 0 && recCounter != 0)
                 {
-                        _partnerBinding.delete(sh, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out result);
+                        partnerBinding.delete(sh, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out batchResults);
 
-                    result.CopyTo(results, lastRecord);
+                    batchResults.CopyTo(results, processedCount);
 
-                    lastRecord += recCounter;
-                    batchRecords = records.Length - lastRecord > batchSize ? new string[batchSize] : new string[records.Length - lastRecord];
+                    processedCount += recCounter;
+                    batchRecords = records.Length - processedCount > batchSize ? new string[batchSize] : new string[records.Length - processedCount];
                     recCounter = 0;
                 }
 
@@ -515,9 +513,9 @@ namespace GarnoBex.Salesforce.Api
 
             if (recCounter > 0)
             {
-                    _partnerBinding.delete(sh, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out result);
+                    partnerBinding.delete(sh, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out batchResults);
 
-                result.CopyTo(results, lastRecord);
+                batchResults.CopyTo(results, processedCount);
                 }
             }
             return results;
@@ -542,20 +540,20 @@ namespace GarnoBex.Salesforce.Api
             if (loginRequired())
                 Login();
 
-            EndpointAddress salesforce = new EndpointAddress(_serverURL);
+            EndpointAddress endpoint = new EndpointAddress(_serverURL);
 
             SessionHeader sh = new SessionHeader();
             sh.sessionId = _sessionId;
 
             SaveResult[] results = new SaveResult[records.Length];
-            SaveResult[] result = new SaveResult[batchSize];
+            SaveResult[] batchResults = new SaveResult[batchSize];
 
-            int lastRecord = 0;
+            int processedCount = 0;
 
             int recCounter = 0;
 
             sObject[] batchRecords = records.Length > batchSize ? new sObject[batchSize] : new sObject[records.Length];
-            using (SoapClient _partnerBinding = new SoapClient(EndpointConfigurationName, salesforce))
+            using (SoapClient partnerBinding = new SoapClient(EndpointConfigurationName, endpoint))
             {
                 LimitInfo[] limitInfoHeader;
 
@@ -568,7 +566,7 @@ namespace GarnoBex.Salesforce.Api
                 {
                         try
                         {
-                            _partnerBinding.update(sh, null, null, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out result);
+                            partnerBinding.update(sh, null, null, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out batchResults);
                         }
                         catch (Exception ex)
                         {
@@ -578,16 +576,16 @@ namespace GarnoBex.Salesforce.Api
                             saveResult.success = false;
                             saveResult.errors = new Error[] { error };
 
-                            result = new SaveResult[] { saveResult };
+                            batchResults = new SaveResult[] { saveResult };
 
-                            result.CopyTo(results, lastRecord);
+                            batchResults.CopyTo(results, processedCount);
                             return results;
                         }
 
-                    result.CopyTo(results, lastRecord);
+                    batchResults.CopyTo(results, processedCount);
 
-                    lastRecord += recCounter;
-                    batchRecords = records.Length - lastRecord > batchSize ? new sObject[batchSize] : new sObject[records.Length - lastRecord];
+                    processedCount += recCounter;
+                    batchRecords = records.Length - processedCount > batchSize ? new sObject[batchSize] : new sObject[records.Length - processedCount];
                     recCounter = 0;
                 }
 
@@ -599,7 +597,7 @@ namespace GarnoBex.Salesforce.Api
             {
                     try
                     {
-                        _partnerBinding.update(sh, null, null, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out result);
+                        partnerBinding.update(sh, null, null, null, null, null, null, null, null, null, null, null, null, null, batchRecords, out limitInfoHeader, out batchResults);
                     }
                     catch (Exception ex)
                     {
@@ -609,13 +607,13 @@ namespace GarnoBex.Salesforce.Api
                         saveResult.success = false;
                         saveResult.errors = new Error[] { error };
 
-                        result = new SaveResult[] { saveResult };
+                        batchResults = new SaveResult[] { saveResult };
 
-                        result.CopyTo(results, lastRecord);
+                        batchResults.CopyTo(results, processedCount);
                         return results;
                     }
 
-                result.CopyTo(results, lastRecord);
+                batchResults.CopyTo(results, processedCount);
                 }
             }
             return results;

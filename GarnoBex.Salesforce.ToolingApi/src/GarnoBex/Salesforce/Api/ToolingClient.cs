@@ -110,10 +110,9 @@ namespace GarnoBex.Salesforce.Api
         {
             try
             {
-                using (var context = new SforceServicePortTypeClient(EndpointConfigurationName))
+                using (var loginClient = new SforceServicePortTypeClient(EndpointConfigurationName))
                 {
-                    var co = new CallOptions();
-                    _loginResult = context.login(_username, _password);
+                    _loginResult = loginClient.login(_username, _password);
 
                     _LoginTime = DateTime.Now;
                     _sessionId = _loginResult.sessionId;
@@ -130,15 +129,14 @@ namespace GarnoBex.Salesforce.Api
         {
             try
             {
-                using (var context = new SforceServicePortTypeClient(EndpointConfigurationName))
+                using (var loginClient = new SforceServicePortTypeClient(EndpointConfigurationName))
                 {
                     // The service expects the security token appended directly to the password.
                     // This combined value is kept so that a later automatic re-login can reuse it.
-                    var password = sfdcPassword + sfdcToken;
-                    var callContext = new CallOptions();
+                    var sfdcAuth = sfdcPassword + sfdcToken;
                     _username = sfdcUserName;
-                    _password = password;
-                    _loginResult = context.login(_username, _password);
+                    _password = sfdcAuth;
+                    _loginResult = loginClient.login(_username, _password);
                     _LoginTime = DateTime.Now;
                     _sessionId = _loginResult.sessionId;
                     _serverURL = _loginResult.serverUrl;
@@ -284,7 +282,6 @@ namespace GarnoBex.Salesforce.Api
             var endPoint = new EndpointAddress(_serverURL);
             var header = new SessionHeader { sessionId = _sessionId };
 
-            var sobj = new sObject[1];
             try
             {
                 // Names are sent in groups of at most 100 per describeSObjects call, and a new
@@ -319,7 +316,6 @@ namespace GarnoBex.Salesforce.Api
             var header = new SessionHeader();
             header.sessionId = _sessionId;
 
-            var sobj = new sObject[1];
             using (var binding = new SforceServicePortTypeClient(EndpointConfigurationName, endPoint))
             {
                 try
