@@ -342,7 +342,7 @@ namespace GarnoBex.Salesforce.Api
                 try
                 {
                     // Names are sent 25 at a time; a failure in one group logs to the console and
-                    // returns only the groups described before it.
+                    // is thrown again.
                     foreach (var sObjectBatch in sObjectNames.Batch(25))
                     {
                         sfdcBinding.describeSObjects(sessionHeader, new SfdcPartnerReference.CallOptions(), new SfdcPartnerReference.PackageVersion[0] { }, null, sObjectBatch.ToArray(), out SfdcPartnerReference.DescribeSObjectResult[] result);
@@ -353,6 +353,7 @@ namespace GarnoBex.Salesforce.Api
                 catch (Exception ex)
                 {
                     Console.WriteLine("An unexpected error has occurred: " + ex.Message + "\n" + ex.StackTrace);
+                    throw;
                 }
             }
             return returnValues.ToArray();

@@ -297,7 +297,7 @@ namespace GarnoBex.Salesforce.Api
 
             if (loginRequired())
             {
-                Login();
+                Task.Run(() => Login()).GetAwaiter().GetResult();
             }
 
             EndpointAddress endpoint = new EndpointAddress(_serverURL);
@@ -330,7 +330,7 @@ namespace GarnoBex.Salesforce.Api
             
             if (loginRequired())
             {
-                Login();
+                Task.Run(() => Login()).GetAwaiter().GetResult();
             }
 
             EndpointAddress endpoint = new EndpointAddress(_serverURL);
@@ -354,9 +354,10 @@ namespace GarnoBex.Salesforce.Api
             }
             catch (Exception exception)
             {
-                // An error here is written to the console and not thrown. The caller gets whatever
-                // groups finished before the failure.
+                // An error here is written to the console and thrown again, so no partial list is
+                // returned.
                 Console.WriteLine("An unexpected error has occurred: " + exception.Message + "\n" + exception.StackTrace);
+                throw;
             }
 
             
@@ -370,7 +371,7 @@ namespace GarnoBex.Salesforce.Api
 
             if (loginRequired())
             {
-                Login();
+                Task.Run(() => Login()).GetAwaiter().GetResult();
             }
 
             EndpointAddress endpoint = new EndpointAddress(_serverURL);
@@ -398,7 +399,7 @@ namespace GarnoBex.Salesforce.Api
         public SaveResult[] create(sObject[] records, int batchSize)
         {
             if (loginRequired())
-                Login();
+                Task.Run(() => Login()).GetAwaiter().GetResult();
 
             EndpointAddress endpoint = new EndpointAddress(_serverURL);
 
@@ -473,7 +474,7 @@ namespace GarnoBex.Salesforce.Api
         public DeleteResult[] delete(string[] records, int batchSize)
         {
             if (loginRequired())
-                Login();
+                Task.Run(() => Login()).GetAwaiter().GetResult();
 
             EndpointAddress endpoint = new EndpointAddress(_serverURL);
 
@@ -538,7 +539,7 @@ namespace GarnoBex.Salesforce.Api
         public SaveResult[] update(sObject[] records, int batchSize)
         {
             if (loginRequired())
-                Login();
+                Task.Run(() => Login()).GetAwaiter().GetResult();
 
             EndpointAddress endpoint = new EndpointAddress(_serverURL);
 

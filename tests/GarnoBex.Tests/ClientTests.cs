@@ -24,6 +24,9 @@ namespace GarnoBex.Tests
             return client;
         }
 
+        private static PartnerClientAsync NotSignedIn() =>
+            new PartnerClientAsync { username = OrgFixture.UserName, password = OrgFixture.Password + OrgFixture.Token };
+
         private static string Value(sObject record, string name) =>
             record.Any.First(x => x.LocalName == name).InnerText;
 
@@ -65,6 +68,9 @@ namespace GarnoBex.Tests
             var both = client.describeSObjects(new[] { "Account", "Invoice__c" });
             Assert.NotEmpty(both[0].childRelationships);
             Assert.Contains(both[1].fields, x => x.name == "Amount__c");
+            Assert.Contains("INVALID_TYPE", Assert.ThrowsAny<Exception>(() => client.describeSObjects(new[] { "Account", "Nope__c" })).Message);
+            Assert.Equal("Account", NotSignedIn().describeSObject("Account").name);
+            Assert.Contains("INVALID_TYPE", Assert.ThrowsAny<Exception>(() => NotSignedIn().describeSObjects(new[] { "Account", "Nope__c" })).Message);
         }
 
         [Fact]
@@ -96,6 +102,11 @@ namespace GarnoBex.Tests
             var again = Assert.Single(asyncClient.delete(new[] { ids[0] }, 2));
             Assert.False(again.success);
             Assert.Equal("entity is deleted", Assert.Single(again.errors).message);
+
+            var made = Assert.Single(NotSignedIn().create(new[] { Widget(null, "Fresh") }));
+            Assert.True(made.success);
+            Assert.True(Assert.Single(NotSignedIn().update(new[] { Widget(made.id, "Fresher") }, 2)).success);
+            Assert.True(Assert.Single(NotSignedIn().delete(new[] { made.id })).success);
             Assert.Equal(OrgFixture.Widgets.ToString(), Value(client.executeSOQL("SELECT count(Id) FROM Widget__c").Single(), "expr0"));
         }
 
@@ -124,6 +135,7 @@ namespace GarnoBex.Tests
             var notSignedIn = new ToolingClient { username = OrgFixture.UserName, password = OrgFixture.Password + OrgFixture.Token };
             Assert.Equal("CustomObject", notSignedIn.describeSObject("CustomObject").name);
             Assert.Equal(new[] { "CustomField", "CustomObject" }, client.describeSObjects(new[] { "CustomField", "CustomObject" }).Select(x => x.name));
+            Assert.Contains("INVALID_TYPE", Assert.ThrowsAny<Exception>(() => client.describeSObjects(new[] { "CustomField", "Nope" })).Message);
         }
 
         [Fact]

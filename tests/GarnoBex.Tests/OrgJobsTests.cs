@@ -132,7 +132,7 @@ namespace GarnoBex.Tests
             Assert.Equal("0055g0000000102AAA", account.SalesforceFields.Single(x => x.name == "Name").LastModifiedById);
             Assert.Equal("Account", account.SalesforceFields.Single(x => x.name == "Name").ObjectName);
 
-            Assert.Null(service.GetSalesforceObjectDetail(connection, "Nothing__c"));
+            Assert.Contains("INVALID_TYPE", Assert.ThrowsAny<Exception>(() => service.GetSalesforceObjectDetail(connection, "Nothing__c")).Message);
         }
 
         [Fact]

@@ -12,7 +12,7 @@ namespace GarnoBex.Tests
         public void TypedColumnsOfASourceFileMakeTheSelectText()
         {
             // One column per CSV header; each column's type follows the values read under it.
-            var rows = new[] { new object[] { "1", "Ann", "true" }, new object[] { "5000000000", "Bob", "false" } };
+            var rows = new[] { new object[] { "1", "Ann", "true" }, new object[] { "5000000000", "Bob", "false" }, new object[] { "7", "Cy", "true" } };
             var file = new SourceFile
             {
                 FullName = @"C:\data\O'Brien.csv",

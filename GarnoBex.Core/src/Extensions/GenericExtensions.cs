@@ -271,9 +271,9 @@ namespace GarnoBex.Core.Extensions
 
 
         //we should cache the serializer for performance gains
-        private static readonly Dictionary<RuntimeTypeHandle,
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle,
           System.Xml.Serialization.XmlSerializer> ms_serializers =
-          new Dictionary<RuntimeTypeHandle,
+          new System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle,
           System.Xml.Serialization.XmlSerializer>();
         private static System.Xml.Serialization.XmlSerializer
           GetSerializer(Type type)
@@ -289,7 +289,7 @@ namespace GarnoBex.Core.Extensions
                       out s))
                     {
                         s = new System.Xml.Serialization.XmlSerializer(type);
-                        ms_serializers.Add(type.TypeHandle, s);
+                        ms_serializers.TryAdd(type.TypeHandle, s);
                     }
                 }
             }

@@ -7,8 +7,8 @@ namespace GarnoBex.Core.Helpers
     {
 
         /// <summary>
-        /// Returns lastType unchanged only when the parsed value already has that type; every other
-        /// path returns the parsed value's own type.
+        /// Returns lastType unchanged when the parsed value already has that type, or is a whole
+        /// number under a wider long or double; every other path returns the parsed value's own type.
         /// </summary>
         public static Type VerifyType(Type lastType, Object obj)
         {
@@ -20,7 +20,8 @@ namespace GarnoBex.Core.Helpers
                 if (convertedObject.GetType() == lastType) return lastType;
                 //promote value in Type hiearchy
                 else if ((convertedObject is Int64) && lastType == typeof(Int32)) { return convertedObject.GetType(); }
-                else if ((convertedObject is Double) && lastType == typeof(Int32) || lastType == typeof(Int64)) { return convertedObject.GetType(); }
+                else if ((convertedObject is Double) && (lastType == typeof(Int32) || lastType == typeof(Int64))) { return convertedObject.GetType(); }
+                else if ((convertedObject is Int32 || convertedObject is Int64) && (lastType == typeof(Int64) || lastType == typeof(Double))) { return lastType; }
                 else { return convertedObject.GetType(); }
             }
             else

@@ -167,7 +167,8 @@ namespace GarnoBex.Core.Services
         {
             SalesforceAnalyzer sa = new SalesforceAnalyzer(solution);
             var detail = sa.GenerateModelSnapshotForObjects(salesforceConnection, new string[] { objectName });
-            // Returns null when the org returns no object with that name.
+            // Returns null when the org returns no object with that name; a name the org doesn't
+            // know throws from the describe call.
             return detail.Item1.FirstOrDefault();
         }
 

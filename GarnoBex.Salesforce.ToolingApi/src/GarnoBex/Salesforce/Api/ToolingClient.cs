@@ -297,9 +297,9 @@ namespace GarnoBex.Salesforce.Api
             }
             catch (Exception ex)
             {
-                // A failure in any group stops the loop. Results from the groups that already
-                // finished are still returned.
+                // A failure in any group stops the loop and is thrown again after it is logged.
                 Console.WriteLine("An unexpected error has occurred: " + ex.Message + "\n" + ex.StackTrace);
+                throw;
             }
             return describeObjs.ToArray();
         }
